@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-namespace JalnoTro.PrintDriver.GUI.UI
+namespace JalnoTro.PrintDriver.GUI.UI.Controls
 {
     public class JotBlock : VisualControl
     {

@@ -1,0 +1,14 @@
+#!/usr/bin/env bash
+# Builds everything (the stand-ins in stubs/ included) and runs the tests under Mono and Xvfb.
+# Its last line is "N passed, N failed"; it exits non-zero when a test fails.
+set -uo pipefail
+cd "$(dirname "$0")"
+dotnet build JalnoTro.slnx -nologo -v q || exit 1
+runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
+export MONO_IOMAP=all
+xvfb-run -a mono "$runner" tests/JalnoTro.Tests/bin/Debug/JalnoTro.Tests.dll | tee /tmp/jalnotro-tests.log
+summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' /tmp/jalnotro-tests.log | tail -1)
+read -r total errors failed skipped <<< "$(echo "$summary" | grep -o '[0-9]\+' | tr '\n' ' ')"
+failed=$(( ${failed:-0} + ${errors:-1} ))
+echo "$(( ${total:-0} - failed - ${skipped:-0} )) passed, $failed failed"
+[ -n "$summary" ] && [ "$failed" -eq 0 ]
