@@ -3,9 +3,9 @@
 # Its last line is "N passed, N failed"; it exits non-zero when a test fails.
 set -uo pipefail
 cd "$(dirname "$0")"
-dotnet build JalnoTro.slnx -nologo -v q || exit 1
+dotnet build JalnoTro.slnx -nologo -v q && make -s -C stubs/odbc || exit 1
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
-export MONO_IOMAP=all
+export MONO_IOMAP=all ODBCSYSINI="$PWD/stubs/odbc/build" PATH="$PWD/stubs/notepad:$PATH"
 xvfb-run -a mono "$runner" tests/JalnoTro.Tests/bin/Debug/JalnoTro.Tests.dll | tee /tmp/jalnotro-tests.log
 summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' /tmp/jalnotro-tests.log | tail -1)
 read -r total errors failed skipped <<< "$(echo "$summary" | grep -o '[0-9]\+' | tr '\n' ' ')"

@@ -10,12 +10,6 @@
 #include <stdlib.h>
 #include <string.h>
 
-#ifdef TRACE
-#define T fprintf(stderr, "txtodbc: %s\n", __func__);
-#else
-#define T
-#endif
-
 typedef struct { char dir[4096]; } Dbc;
 typedef struct {
 	Dbc *dbc;
@@ -26,7 +20,6 @@ typedef struct {
 
 SQLRETURN SQLAllocHandle(SQLSMALLINT type, SQLHANDLE in, SQLHANDLE *out)
 {
-	T
 	*out = calloc(1, type == SQL_HANDLE_STMT ? sizeof(Stmt) : sizeof(Dbc));
 	if (type == SQL_HANDLE_STMT)
 		((Stmt *)*out)->dbc = in;
@@ -44,7 +37,6 @@ static void reset(Stmt *s)
 
 SQLRETURN SQLFreeHandle(SQLSMALLINT type, SQLHANDLE h)
 {
-	T
 	if (type == SQL_HANDLE_STMT)
 		reset(h);
 	free(h);
@@ -53,14 +45,12 @@ SQLRETURN SQLFreeHandle(SQLSMALLINT type, SQLHANDLE h)
 
 SQLRETURN SQLFreeStmt(SQLHSTMT h, SQLUSMALLINT option)
 {
-	T
 	return SQL_SUCCESS;
 }
 
 SQLRETURN SQLDriverConnect(SQLHDBC h, SQLHWND wnd, SQLCHAR *in, SQLSMALLINT inlen, SQLCHAR *out,
 	SQLSMALLINT outmax, SQLSMALLINT *outlen, SQLUSMALLINT completion)
 {
-	T
 	Dbc *d = h;
 	char *p = strcasestr((char *)in, "dbq="), *e;
 	int n = p ? ((e = strchr(p += 4, ';')) ? e - p : (int)strlen(p)) : 0;
@@ -72,7 +62,6 @@ SQLRETURN SQLDriverConnect(SQLHDBC h, SQLHWND wnd, SQLCHAR *in, SQLSMALLINT inle
 
 SQLRETURN SQLDisconnect(SQLHDBC h)
 {
-	T
 	return SQL_SUCCESS;
 }
 
@@ -120,7 +109,6 @@ static void parse(Stmt *s)
 
 SQLRETURN SQLExecDirect(SQLHSTMT h, SQLCHAR *sql, SQLINTEGER len)
 {
-	T
 	Stmt *s = h;
 	char *q = len == SQL_NTS ? strdup((char *)sql) : strndup((char *)sql, len);
 	char *b = strchr(q, '['), *e = b ? strchr(b, ']') : NULL, *t = strcasestr(q, " top "), path[8192];
@@ -132,7 +120,7 @@ SQLRETURN SQLExecDirect(SQLHSTMT h, SQLCHAR *sql, SQLINTEGER len)
 		*e = 0;
 	snprintf(path, sizeof path, "%s/%s", s->dbc->dir, b ? b + 1 : "");
 	if (!e || !(fp = fopen(path, "rb"))) {
-		snprintf(s->err, sizeof s->err, "The Microsoft Jet database engine could not find the object '%s'.", b ? b + 1 : q);
+		snprintf(s->err, sizeof s->err, "Could not find file '%.250s'.", path);
 		free(q);
 		return SQL_ERROR;
 	}
@@ -158,57 +146,65 @@ SQLRETURN SQLExecDirect(SQLHSTMT h, SQLCHAR *sql, SQLINTEGER len)
 
 SQLRETURN SQLNumResultCols(SQLHSTMT h, SQLSMALLINT *n)
 {
-	T
 	*n = ((Stmt *)h)->ncol;
 	return SQL_SUCCESS;
 }
 
 SQLRETURN SQLRowCount(SQLHSTMT h, SQLLEN *n)
 {
-	T
 	*n = -1;
 	return SQL_SUCCESS;
 }
 
+/* Mono asks for each column's name and type; every column is text. */
 SQLRETURN SQLColAttribute(SQLHSTMT h, SQLUSMALLINT col, SQLUSMALLINT field, SQLPOINTER text,
 	SQLSMALLINT max, SQLSMALLINT *len, SQLLEN *num)
 {
-	T
 	Stmt *s = h;
-	SQLLEN v = 0;
-	if (field == SQL_DESC_NAME || field == SQL_DESC_LABEL || field == SQL_COLUMN_NAME) {
+	if (field == SQL_DESC_NAME) {
 		snprintf(text, max, "%s", s->cell[col - 1]);
 		if (len)
 			*len = strlen(s->cell[col - 1]);
-		return SQL_SUCCESS;
-	}
-	if (field == SQL_DESC_CONCISE_TYPE || field == SQL_DESC_TYPE || field == SQL_COLUMN_TYPE)
-		v = SQL_VARCHAR;
-	else if (field == SQL_DESC_LENGTH || field == SQL_DESC_OCTET_LENGTH || field == SQL_DESC_DISPLAY_SIZE)
-		v = 255;
-	else if (field == SQL_DESC_NULLABLE)
-		v = SQL_NULLABLE;
-	if (num)
-		*num = v;
+	} else if (field == SQL_DESC_CONCISE_TYPE)
+		*num = SQL_VARCHAR;
 	return SQL_SUCCESS;
 }
 
 SQLRETURN SQLFetch(SQLHSTMT h)
 {
-	T
 	Stmt *s = h;
 	s->col = 0;
 	return ++s->row < s->nrow ? SQL_SUCCESS : SQL_NO_DATA;
 }
 
-/* Hands the cell out in pieces of the caller's buffer size; an empty cell is NULL. */
+/* Turns UTF-8 text into UTF-16 (SQLWCHAR), the form of SQL_C_WCHAR; returns the byte count. */
+static size_t widen(const char *p, SQLWCHAR *w)
+{
+	size_t n = 0;
+	unsigned c;
+	int k;
+	while ((c = (unsigned char)*p++)) {
+		k = c < 0x80 ? 0 : c >= 0xF0 ? 3 : c >= 0xE0 ? 2 : 1;
+		c &= k ? 0x7F >> (k + 1) : 0x7F;
+		for (; k && *p; k--)
+			c = c << 6 | (*p++ & 0x3F);
+		if (c >= 0x10000) {
+			w[n++] = 0xD800 | (c - 0x10000) >> 10;
+			c = 0xDC00 | (c & 0x3FF);
+		}
+		w[n++] = c;
+	}
+	return n * sizeof(SQLWCHAR);
+}
+
+/* Hands the cell out as SQL_C_WCHAR or SQL_C_CHAR, in pieces of the caller's buffer size; an
+ * empty cell is NULL. */
 SQLRETURN SQLGetData(SQLHSTMT h, SQLUSMALLINT col, SQLSMALLINT type, SQLPOINTER buf, SQLLEN max,
 	SQLLEN *ind)
 {
-	T
 	Stmt *s = h;
-	char *v = s->cell[(s->row + 1) * s->ncol + col - 1];
-	size_t len = strlen(v), n;
+	char *v = s->cell[(s->row + 1) * s->ncol + col - 1], *d = v;
+	size_t z = type == SQL_C_WCHAR ? sizeof(SQLWCHAR) : 1, len = strlen(v), n;
 	if (col != s->col)
 		s->off = 0;
 	s->col = col;
@@ -216,25 +212,32 @@ SQLRETURN SQLGetData(SQLHSTMT h, SQLUSMALLINT col, SQLSMALLINT type, SQLPOINTER 
 		*ind = SQL_NULL_DATA;
 		return SQL_SUCCESS;
 	}
-	if (s->off == len)
+	if (z > 1)
+		len = widen(v, (SQLWCHAR *)(d = malloc((len + 1) * z)));
+	if (s->off == len) {
+		if (d != v)
+			free(d);
 		return SQL_NO_DATA;
-	n = len - s->off < (size_t)max ? len - s->off : max - 1;
-	memcpy(buf, v + s->off, n);
-	((char *)buf)[n] = 0;
+	}
+	n = len - s->off < (size_t)max ? len - s->off : (max - z) / z * z;
+	memcpy(buf, d + s->off, n);
+	memset((char *)buf + n, 0, z);
 	*ind = len - s->off;
 	s->off += n;
+	if (d != v)
+		free(d);
 	return s->off < len ? SQL_SUCCESS_WITH_INFO : SQL_SUCCESS;
 }
 
-SQLRETURN SQLGetDiagRec(SQLSMALLINT type, SQLHANDLE h, SQLSMALLINT rec, SQLCHAR *state,
-	SQLINTEGER *native, SQLCHAR *msg, SQLSMALLINT max, SQLSMALLINT *len)
+/* The driver manager reads a failed statement's message here. */
+SQLRETURN SQLError(SQLHENV env, SQLHDBC dbc, SQLHSTMT h, SQLCHAR *state, SQLINTEGER *native,
+	SQLCHAR *msg, SQLSMALLINT max, SQLSMALLINT *len)
 {
-	T
 	Stmt *s = h;
-	if (type != SQL_HANDLE_STMT || rec != 1 || !s->err[0])
+	if (!s || !s->err[0])
 		return SQL_NO_DATA;
 	strcpy((char *)state, "42S02");
-	*native = -1305;
+	*native = 0;
 	snprintf((char *)msg, max, "%s", s->err);
 	*len = strlen(s->err);
 	s->err[0] = 0;
@@ -243,12 +246,13 @@ SQLRETURN SQLGetDiagRec(SQLSMALLINT type, SQLHANDLE h, SQLSMALLINT rec, SQLCHAR 
 
 SQLRETURN SQLGetInfo(SQLHDBC h, SQLUSMALLINT type, SQLPOINTER value, SQLSMALLINT max, SQLSMALLINT *len)
 {
-	T
-	fprintf(stderr, "getinfo %d\n", type);
-	if (type == SQL_DRIVER_ODBC_VER) {
-		snprintf(value, max, "03.00");
-		if (len)
-			*len = 5;
-	}
+	snprintf(value, max, "%s", type == SQL_DRIVER_ODBC_VER ? "03.00" : "");
+	if (len)
+		*len = strlen(value);
 	return SQL_SUCCESS;
+}
+
+SQLRETURN SQLMoreResults(SQLHSTMT h)
+{
+	return SQL_NO_DATA;
 }
