@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using JalnoTro.PrintDriver.GUI.Approval;
  using JalnoTro.PrintDriver.GUI.Util;
 
 namespace JalnoTro.PrintDriver.GUI.Model

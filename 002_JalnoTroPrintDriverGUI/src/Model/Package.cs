@@ -181,7 +181,7 @@ namespace JalnoTro.PrintDriver.GUI.Model {
 						if (serverTemplate.JotBlocks != null) {
 							var jotBlocks = serverTemplate.JotBlocks.Select(jb => JotBlock.FromRetrieveJotBlock(jb, serverTemplate.Metadata.Id)).ToList();
 							// remove anything of fieldtype text and input type fixed or parameter
-							var originalCount = jotBlocks.RemoveAll(jb => jb.FieldType == JotFieldType.Text && (jb.InputType == FieldInputType.Fixed ||
+							var originalCount = jotBlocks.RemoveAll(jb => jb.FieldType == FieldType.Typed && (jb.InputType == FieldInputType.Fixed ||
 								jb.InputType == FieldInputType.Parameter));
 							template.JotBlocks = jotBlocks;
 							if (originalCount > 0) {

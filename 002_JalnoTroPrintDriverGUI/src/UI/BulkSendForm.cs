@@ -16,6 +16,7 @@ using JalnoTro.PrintDriver.GUI.MeltaVo;
 using JalnoTro.PrintDriver.GUI.Properties;
 using CancellationToken = System.Threading.CancellationToken;
 using Parameter = JalnoTro.PrintDriver.GUI.MeltaVo.Parameter;
+using Document = JalnoTro.PrintDriver.GUI.MeltaVo.Document;
 
 namespace JalnoTro.PrintDriver.GUI.UI
 {

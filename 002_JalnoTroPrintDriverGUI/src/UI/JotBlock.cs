@@ -64,7 +64,7 @@ namespace JalnoTro.PrintDriver.GUI.UI.Controls
             e.Graphics.FillRectangle(fillBrush, rect);
             e.Graphics.DrawRectangle(borderPen, rect);
 
-            if (AssociatedJotBlock.InputType == SignableInputType.Signature)
+            if (AssociatedJotBlock.InputType == FieldInputType.Signatory)
             {
 
                 // Smoothing is saved and restored so anti-aliasing does not carry into later

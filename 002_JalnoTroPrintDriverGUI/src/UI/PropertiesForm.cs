@@ -5,6 +5,7 @@ using JalnoTro.PrintDriver.GUI.Model;
 using JalnoTro.PrintDriver.GUI.MeltaVo;
 using JalnoTro.PrintDriver.GUI.Util;
 using JalnoTro.PrintDriver.GUI.Properties;
+using Document = JalnoTro.PrintDriver.GUI.Model.Document;
 
 namespace JalnoTro.PrintDriver.GUI.UI
 {

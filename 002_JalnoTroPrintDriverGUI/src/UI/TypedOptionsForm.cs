@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using JalnoTro.PrintDriver.GUI.Model;
 using JalnoTro.PrintDriver.GUI.Util;
+using SignatoryInputType = JalnoTro.PrintDriver.GUI.MeltaVo.SignatoryInputType;
 
 namespace JalnoTro.PrintDriver.GUI.UI
 {
