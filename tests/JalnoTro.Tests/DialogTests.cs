@@ -17,6 +17,19 @@ namespace JalnoTro.Tests
     [Collection("Dialogs")]
     public class DialogTests
     {
+        static DialogTests()
+        {
+            // Mono's settings provider reads "<entry assembly>.config", and a test domain has no
+            // entry assembly; it is pointed at this domain's config file, a copy of app.config.
+            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+            var provider = Settings.Default.Providers.Cast<System.Configuration.SettingsProvider>().First();
+            var impl = provider.GetType().GetField("impl", Private).GetValue(provider);
+            impl.GetType().GetMethod("CreateExeMap", Private).Invoke(impl, null);
+            var map = (System.Configuration.ExeConfigurationFileMap)impl.GetType().GetField("exeMapCurrent", Private).GetValue(impl);
+            map.ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            Settings.Default.Reload();
+        }
+
         static T Get<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
@@ -128,8 +141,6 @@ namespace JalnoTro.Tests
             var good = new[] { "s" + context.ToString("N").Substring(0, 8) + "@example.com", "http://localhost:8080/", context.ToString() };
             var bad = new[] { "signer@", "no url", Guid.Empty.ToString() };
             var boxes = new[] { "EmailAddressTextBox", "SiteUrlTextBox", "ContextIdentifierTextBox" };
-            Console.WriteLine("DBG2 " + (System.Configuration.ConfigurationManager.GetSection("applicationSettings/JalnoTro.PrintDriver.GUI.Properties.Settings") != null) + " " + Settings.Default.TemplateMatchPercentage + " " + Settings.Default.Providers.Count + " " + System.Reflection.Assembly.GetCallingAssembly());
-            Console.WriteLine("DBG " + AppDomain.CurrentDomain.SetupInformation.ConfigurationFile + " " + Settings.Default.RequireLogin + " " + System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).FilePath+ " " + System.Reflection.Assembly.GetEntryAssembly());
             using (var form = new ConfigurationForm { ReloadTemplatesOnChange = false })
             {
                 form.Show();

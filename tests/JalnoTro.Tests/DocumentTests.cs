@@ -26,7 +26,7 @@ namespace JalnoTro.Tests
         }
 
         // A letter-size PDF with one line of Helvetica text on each page.
-        static byte[] MakePdf(params string[] pageTexts)
+        internal static byte[] MakePdf(params string[] pageTexts)
         {
             var objects = new List<string>
             {

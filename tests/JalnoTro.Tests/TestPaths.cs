@@ -1,5 +1,8 @@
 using System.IO;
 
+// The forms, the settings and the current package are shared by the whole process.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace JalnoTro.Tests
 {
     static class TestPaths

@@ -18,7 +18,6 @@ namespace JalnoTro.PrintDriver.GUI.UI
             Progress = new ProgressBar { Location = new Point(12, 38), Size = new Size(296, 20), Step = 1 };
 
             SuspendLayout();
-            ClientSize = new Size(320, 72);
             Controls.Add(StatusLabel);
             Controls.Add(Progress);
             ControlBox = false;
@@ -26,6 +25,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
             Text = "Send to JalnoTro";
+            ClientSize = new Size(320, 72);
             ResumeLayout(false);
         }
 

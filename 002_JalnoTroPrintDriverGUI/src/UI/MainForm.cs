@@ -46,8 +46,6 @@ namespace JalnoTro.PrintDriver.GUI.UI
             FileToAdd = fileToAdd;
             InitializeComponent();
 
-            PagesGrid.AutoGenerateColumns = false;
-            PagesGrid.DataSource = Document.Pages;
             SignatoryCountBox.Maximum = Settings.Default.MaxSignatoryCount;
             SignatoryCountBox.DataBindings.Add("Value", Document, "SignatoryCount", true, DataSourceUpdateMode.OnPropertyChanged);
             BulkSendButton.Visible = Settings.Default.AllowBulkSend;
@@ -64,12 +62,11 @@ namespace JalnoTro.PrintDriver.GUI.UI
         }
 
         /// <summary>
-        /// The file is read on a worker thread; the grid is unbound meanwhile, since the pages are
-        /// added on that thread.
+        /// The file is read on a worker thread, which adds the pages; the grid is filled again when
+        /// it is done.
         /// </summary>
         public void AddFile(string file, bool deleteWhenAdded)
         {
-            PagesGrid.DataSource = null;
             Tools.Enabled = false;
             Document.AddFileUpdate += Document_AddFileUpdate;
             Document.BeginAddFile(file, result => BeginInvoke(new Action(() =>
@@ -90,7 +87,6 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 Tools.Enabled = true;
-                PagesGrid.DataSource = Document.Pages;
                 GoToPage(SelectedPage != null && Document.Pages.Contains(SelectedPage) ? SelectedPage.Number : 1);
                 AddFileDone?.Invoke(this, EventArgs.Empty);
             })), null);
@@ -119,9 +115,18 @@ namespace JalnoTro.PrintDriver.GUI.UI
             }
         }
 
+        /// <summary>
+        /// Fills the thumbnails again from the document's pages and shows the given page.
+        /// </summary>
         public void GoToPage(int pageNumber)
         {
             var page = Document.Pages.FirstOrDefault(p => p.Number == pageNumber) ?? Document.Pages.FirstOrDefault();
+            SelectedPage = page;
+            PagesGrid.Rows.Clear();
+            foreach (var p in Document.Pages)
+            {
+                PagesGrid.Rows.Add(p);
+            }
             PagesGrid.ClearSelection();
             if (page != null)
             {
@@ -134,9 +139,9 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
         private void PagesGrid_SelectionChanged(object sender, EventArgs e)
         {
-            if (PagesGrid.SelectedRows.Count > 0 && PagesGrid.SelectedRows[0].DataBoundItem != SelectedPage)
+            if (PagesGrid.SelectedRows.Count > 0 && PagesGrid.SelectedRows[0].Cells[0].Value != SelectedPage)
             {
-                ShowPage(PagesGrid.SelectedRows[0].DataBoundItem as Page);
+                ShowPage(PagesGrid.SelectedRows[0].Cells[0].Value as Page);
             }
         }
 
@@ -273,8 +278,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 page.FieldRegions = Document.GetFieldRegions(page);
                 page.Invalidate();
             }
-            PagesGrid.Invalidate();
-            ShowPage(SelectedPage != null && Document.Pages.Contains(SelectedPage) ? SelectedPage : Document.Pages.FirstOrDefault());
+            GoToPage(SelectedPage != null && Document.Pages.Contains(SelectedPage) ? SelectedPage.Number : 1);
         }
 
         private void ApplyTemplatesButton_Click(object sender, EventArgs e)
@@ -291,7 +295,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             RefreshPages();
         }
 
-        public void RemovePageButton_Click(object sender, EventArgs e)
+        private void RemovePageButton_Click(object sender, EventArgs e)
         {
             if (SelectedPage != null)
             {
@@ -416,6 +420,8 @@ namespace JalnoTro.PrintDriver.GUI.UI
             this.PagesGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.PagesGrid.Width = 160;
             this.PagesGrid.SelectionChanged += PagesGrid_SelectionChanged;
+            // The page cell draws the page itself; there is no text to format.
+            this.PagesGrid.CellFormatting += (sender, e) => e.FormattingApplied = true;
             this.PageColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.PageColumn.Name = "PageColumn";
             this.PagePanel.AutoScroll = true;

@@ -879,7 +879,6 @@ namespace JalnoTro.PrintDriver.GUI.UI
             // SaveButton
             // 
             resources.ApplyResources(this.SaveButton, "SaveButton");
-            this.SaveButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.SaveButton.Name = "SaveButton";
             this.SaveButton.UseVisualStyleBackColor = true;
             // 

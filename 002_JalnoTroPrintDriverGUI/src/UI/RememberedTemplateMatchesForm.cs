@@ -21,7 +21,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
         public RememberedTemplateMatchesForm()
         {
-            InstructionsLabel = new Label { Location = new Point(12, 9), Size = new Size(330, 30), Text = "These templates are matched to documents from remembered page text. Forget a template's remembered matches to stop this." };
+            InstructionsLabel = new Label { Location = new Point(12, 9), Size = new Size(330, 30), Text = "Templates matched to pages by remembered page text. Forget a template's texts to stop this." };
             TemplatesListBox = new ListBox { Location = new Point(12, 45), Size = new Size(330, 160), DisplayMember = "Name" };
             ForgetButton = new Button { Location = new Point(12, 214), Size = new Size(120, 25), Text = "Forget Matches" };
             CloseButton = new Button { Location = new Point(267, 214), Size = new Size(75, 25), Text = "Close", DialogResult = DialogResult.Cancel };

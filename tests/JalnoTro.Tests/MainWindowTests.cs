@@ -1,0 +1,110 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using JalnoTro.PrintDriver.GUI.Model;
+using JalnoTro.PrintDriver.GUI.UI;
+using Xunit;
+
+namespace JalnoTro.Tests
+{
+    // The main window under Xvfb, with a template cache that is current, so no server is asked.
+    public class MainWindowTests : IDisposable
+    {
+        readonly string file = Path.Combine(Path.GetTempPath(), "printed-" + Guid.NewGuid() + ".pdf");
+
+        public MainWindowTests()
+        {
+            Package.CurrentPackage = new Package { LoadDate = DateTime.UtcNow };
+            File.WriteAllBytes(file, DocumentTests.MakePdf("first page", "second page", "third page"));
+        }
+
+        public void Dispose()
+        {
+            File.Delete(file);
+        }
+
+        static void Pump(Func<bool> done)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.Elapsed < TimeSpan.FromSeconds(60))
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.True(done());
+        }
+
+        static void Click(Form form, string button)
+        {
+            ((ToolStripButton)typeof(MainForm).GetField(button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+        }
+
+        // Acts on the dialog of type T once it is shown modally by the next action.
+        static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form != null)
+                {
+                    timer.Dispose();
+                    act(form);
+                }
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void StartAddsThePrintedFileAndDeletesIt()
+        {
+            using (var document = new Document())
+            using (var form = new MainForm(document, file))
+            {
+                bool added = false;
+                form.AddFileDone += (s, e) => added = true;
+                form.Show();
+                Pump(() => added);
+
+                Assert.Equal(new[] { 1, 2, 3 }, document.Pages.Select(p => p.Number));
+                Assert.False(File.Exists(file));
+                Assert.Same(document.Pages[0], form.SelectedPage);
+            }
+        }
+
+        [Fact]
+        public void RemovePageAndAddFieldThroughTheWindow()
+        {
+            using (var document = new Document())
+            using (var form = new MainForm(document, null))
+            {
+                document.AddFile(file);
+                form.Show();
+                form.GoToPage(2);
+
+                Click(form, "RemovePageButton");
+                Assert.Equal(new[] { "first page", "third page" }, document.Pages.Select(p => p.TextContent.Trim()));
+                Assert.Equal(2, form.SelectedPage.Number);
+
+                // Cancel drops the new field; Save keeps it, placed at the page's centre.
+                WhenShown<PropertiesForm>(dialog => dialog.Close());
+                Click(form, "AddFieldButton");
+                Assert.Empty(form.SelectedPage.JotBlocks);
+
+                WhenShown<PropertiesForm>(dialog =>
+                {
+                    ((ComboBox)typeof(PropertiesForm).GetField("cboSignatories", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).SelectedIndex = 0;
+                    ((ComboBox)typeof(PropertiesForm).GetField("cboType", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).SelectedIndex = 1;
+                    ((Button)typeof(PropertiesForm).GetField("SaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+                });
+                Click(form, "AddFieldButton");
+                var field = Assert.Single(form.SelectedPage.JotBlocks);
+                Assert.Equal(new object[] { (short)2, "Signatory 1", 0.5f }, new object[] { field.Page, field.Signatory, field.PositionX + field.Width / 2 });
+            }
+        }
+    }
+}
