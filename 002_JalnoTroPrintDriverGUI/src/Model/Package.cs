@@ -249,11 +249,8 @@ namespace JalnoTro.PrintDriver.GUI.Model {
 					string baseUrl = Settings.Default.JalnoTroUrl;
 					string absoluteUri = baseUrl.EndsWith("/") ? baseUrl : baseUrl + "/";
 					UriBuilder uriBuilder = new UriBuilder(new Uri(new Uri(absoluteUri), "RetrieveTemplatePdf.aspx"));
-					NameValueCollection query = System.Web.HttpUtility.ParseQueryString(String.Empty);
-					query["i"] = template.TemplateId.ToString();
-					query["c"] = Profile.CurrentProfile.ContextId.ToString();
-					query["u"] = Profile.CurrentProfile.UserName;
-					uriBuilder.Query = query.ToString();
+					// Not HttpUtility: under Mono its encoder swaps in System.Web's configuration, and the WCF clients lose their endpoints.
+					uriBuilder.Query = string.Format("i={0}&c={1}&u={2}", template.TemplateId, Profile.CurrentProfile.ContextId, Uri.EscapeDataString(Profile.CurrentProfile.UserName));
 					HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(uriBuilder.Uri);
 					httpWebRequest.UserAgent = string.Format(
 						"JalnoTro.SendToJalnoTro/{0}", GetType().Assembly.GetName().Version.ToString());

@@ -157,11 +157,17 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 control.Dispose();
             }
 
-            PagePicture.Image = page != null ? page.Image : null;
+            if (PagePicture.Image != null)
+            {
+                PagePicture.Image.Dispose();
+                PagePicture.Image = null;
+            }
             if (page == null)
             {
                 return;
             }
+            // A 32-bit copy: Mono does not draw the 24-bit page images on screen.
+            PagePicture.Image = new Bitmap(page.Image);
             PagePicture.Size = page.Image.Size;
 
             foreach (var jotBlock in page.JotBlocks)
@@ -410,6 +416,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             this.PagesGrid.AllowUserToResizeRows = false;
             this.PagesGrid.BackgroundColor = SystemColors.Window;
             this.PagesGrid.ColumnHeadersVisible = false;
+            this.PagesGrid.DefaultCellStyle.SelectionForeColor = SystemColors.ControlText;
             this.PagesGrid.Columns.Add(this.PageColumn);
             this.PagesGrid.Dock = DockStyle.Left;
             this.PagesGrid.MultiSelect = false;
@@ -431,12 +438,11 @@ namespace JalnoTro.PrintDriver.GUI.UI
             this.PagePanel.Name = "PagePanel";
             this.PagePicture.Location = new Point(10, 10);
             this.PagePicture.Name = "PagePicture";
-            this.PagePicture.SizeMode = PictureBoxSizeMode.StretchImage;
             this.PagePicture.Paint += PagePicture_Paint;
             this.PagePicture.MouseDown += (sender, e) => SelectField(null);
             this.Status.Items.Add(this.StatusLabel);
             this.OpenFileDialog.Filter = "PDF files (*.pdf)|*.pdf";
-            base.ClientSize = new Size(900, 700);
+            base.ClientSize = new Size(1180, 760);
             base.Controls.Add(this.PagePanel);
             base.Controls.Add(this.PagesGrid);
             base.Controls.Add(this.Tools);

@@ -20,7 +20,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
         private bool selected;
         private bool moving;
         private bool resizing;
-        private Point dragStart;
+        private Point grab;
         private Rectangle startBounds;
 
         /// <summary>Raised when Selected changes.</summary>
@@ -92,7 +92,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
             Selected = true;
             Focus();
-            dragStart = Control.MousePosition;
+            grab = e.Location;
             startBounds = Bounds;
             resizing = e.X >= Width - GripSize && e.Y >= Height - GripSize;
             moving = !resizing;
@@ -107,9 +107,10 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 return;
             }
 
+            // The point grabbed stays under the mouse.
             var page = Parent.ClientSize;
-            var dx = Control.MousePosition.X - dragStart.X;
-            var dy = Control.MousePosition.Y - dragStart.Y;
+            var dx = e.X - grab.X;
+            var dy = e.Y - grab.Y;
             if (resizing)
             {
                 // The corner may not pass the page edge or shrink the field below the grip.
@@ -121,8 +122,8 @@ namespace JalnoTro.PrintDriver.GUI.UI
             {
                 // The whole field stays on the page.
                 Location = new Point(
-                    Math.Max(0, Math.Min(startBounds.X + dx, page.Width - Width)),
-                    Math.Max(0, Math.Min(startBounds.Y + dy, page.Height - Height)));
+                    Math.Max(0, Math.Min(Left + dx, page.Width - Width)),
+                    Math.Max(0, Math.Min(Top + dy, page.Height - Height)));
             }
         }
 
@@ -134,6 +135,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 return;
             }
 
+            var resized = resizing;
             moving = false;
             resizing = false;
             if (Bounds == startBounds || associatedJotBlock == null)
@@ -141,11 +143,18 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 return;
             }
 
+            // Only what changed is written, so a move keeps the field's exact size.
             var page = Parent.ClientSize;
-            associatedJotBlock.PositionX = (float)Left / page.Width;
-            associatedJotBlock.PositionY = (float)Top / page.Height;
-            associatedJotBlock.Width = (float)Width / page.Width;
-            associatedJotBlock.Height = (float)Height / page.Height;
+            if (resized)
+            {
+                associatedJotBlock.Width = (float)Width / page.Width;
+                associatedJotBlock.Height = (float)Height / page.Height;
+            }
+            else
+            {
+                associatedJotBlock.PositionX = (float)Left / page.Width;
+                associatedJotBlock.PositionY = (float)Top / page.Height;
+            }
             if (BoundsCommitted != null)
             {
                 BoundsCommitted(this, EventArgs.Empty);
