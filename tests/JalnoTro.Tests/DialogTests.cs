@@ -14,22 +14,8 @@ using SignatureType = JalnoTro.PrintDriver.GUI.MeltaVo.SignatureType;
 namespace JalnoTro.Tests
 {
     // The dialogs are shown (not modal) under Xvfb and driven through their own controls.
-    [Collection("Dialogs")]
     public class DialogTests
     {
-        static DialogTests()
-        {
-            // Mono's settings provider reads "<entry assembly>.config", and a test domain has no
-            // entry assembly; it is pointed at this domain's config file, a copy of app.config.
-            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
-            var provider = Settings.Default.Providers.Cast<System.Configuration.SettingsProvider>().First();
-            var impl = provider.GetType().GetField("impl", Private).GetValue(provider);
-            impl.GetType().GetMethod("CreateExeMap", Private).Invoke(impl, null);
-            var map = (System.Configuration.ExeConfigurationFileMap)impl.GetType().GetField("exeMapCurrent", Private).GetValue(impl);
-            map.ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-            Settings.Default.Reload();
-        }
-
         static T Get<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);

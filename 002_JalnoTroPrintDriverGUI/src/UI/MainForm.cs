@@ -408,8 +408,9 @@ namespace JalnoTro.PrintDriver.GUI.UI
             this.Tools.Items.AddRange(new ToolStripItem[] {
                 this.AddFieldButton, this.PropertiesButton, this.ApplyTemplatesButton, this.RemovePageButton,
                 new ToolStripSeparator(), this.AddPdfButton, this.AddTemplateButton, this.SignerAttachmentsButton,
-                new ToolStripLabel("Signatories:"), new ToolStripControlHost(this.SignatoryCountBox),
+                new ToolStripLabel("Signatories:"), new ToolStripControlHost(this.SignatoryCountBox) { AutoSize = false, Width = 50 },
                 new ToolStripSeparator(), this.SettingsButton, this.BulkSendButton, this.SendButton });
+            this.Tools.LayoutStyle = ToolStripLayoutStyle.Flow;
             this.Tools.Name = "Tools";
             this.PagesGrid.AllowUserToAddRows = false;
             this.PagesGrid.AllowUserToDeleteRows = false;

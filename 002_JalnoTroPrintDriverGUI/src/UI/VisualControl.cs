@@ -23,9 +23,6 @@ namespace JalnoTro.PrintDriver.GUI.UI
         private Point grab;
         private Rectangle startBounds;
 
-        /// <summary>Raised when Selected changes.</summary>
-        public event EventHandler SelectedChanged;
-
         /// <summary>Raised after a move or resize has been written back to the field.</summary>
         public event EventHandler BoundsCommitted;
 
@@ -44,24 +41,13 @@ namespace JalnoTro.PrintDriver.GUI.UI
             get { return selected; }
             set
             {
-                if (selected == value)
-                {
-                    return;
-                }
                 selected = value;
                 Invalidate();
-                if (SelectedChanged != null)
-                {
-                    SelectedChanged(this, EventArgs.Empty);
-                }
             }
         }
 
-        /// <summary>
-        /// Places the control from the field's fractions; called again when the parent changes
-        /// size, e.g. when another page image is shown.
-        /// </summary>
-        public void UpdateFromJotBlock()
+        /// <summary>Places the control from the field's fractions.</summary>
+        protected void UpdateFromJotBlock()
         {
             if (Parent == null || associatedJotBlock == null)
             {
