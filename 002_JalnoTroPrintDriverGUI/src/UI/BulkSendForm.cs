@@ -254,7 +254,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                                 new WcfClientEndpointBehavior("JalnoTro.SendToJalnoTro.BulkSend"));
                             // The sequence number is taken before the status update so the message
                             // shows this row's position out of rowCount.
-                            int i = Interlocked.Increment(ref curr_row);
+                            int i = ++curr_row;
                             ui.IncrementProgress();
                             ui.SetStatusText(string.Format("Processing submission {0} of {1}", i, rowCount));
 
@@ -331,7 +331,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                                 // other severities are still written to OUT Errors.
                                 if (res.Exceptions.FirstOrDefault(e => e.Severity == ExceptionSeverity.Fatal) != null)
                                 {
-                                    Interlocked.Increment(ref failures);
+                                    failures++;
                                 }
 
                                 StringBuilder sb = new StringBuilder();
@@ -353,7 +353,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     {
                         lock (ui._SourceData)
                         {
-                            Interlocked.Increment(ref failures);
+                            failures++;
                             row["OUT Submit Time"] = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss.fff tt");
                             row["OUT Errors"] = string.Format("An application error occurred:{0}", ex.Message);
                         }

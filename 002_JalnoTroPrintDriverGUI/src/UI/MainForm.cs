@@ -16,6 +16,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
     public class MainForm : Form
     {
         private ToolStrip Tools;
+        private ToolStrip DocumentTools;
         private ToolStripButton AddFieldButton;
         private ToolStripButton PropertiesButton;
         private ToolStripButton ApplyTemplatesButton;
@@ -67,7 +68,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
         /// </summary>
         public void AddFile(string file, bool deleteWhenAdded)
         {
-            Tools.Enabled = false;
+            Tools.Enabled = DocumentTools.Enabled = false;
             Document.AddFileUpdate += Document_AddFileUpdate;
             Document.BeginAddFile(file, result => BeginInvoke(new Action(() =>
             {
@@ -86,7 +87,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     StatusLabel.Text = ex.Message;
                     MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                Tools.Enabled = true;
+                Tools.Enabled = DocumentTools.Enabled = true;
                 GoToPage(SelectedPage != null && Document.Pages.Contains(SelectedPage) ? SelectedPage.Number : 1);
                 AddFileDone?.Invoke(this, EventArgs.Empty);
             })), null);
@@ -380,6 +381,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
         private void InitializeComponent()
         {
             this.Tools = new ToolStrip();
+            this.DocumentTools = new ToolStrip();
             this.AddFieldButton = new ToolStripButton("Add Field", Resources.plus, AddFieldButton_Click);
             this.PropertiesButton = new ToolStripButton("Properties", Resources.wrench, PropertiesButton_Click);
             this.ApplyTemplatesButton = new ToolStripButton("Apply Templates", Resources.document_xaml, ApplyTemplatesButton_Click);
@@ -404,14 +406,15 @@ namespace JalnoTro.PrintDriver.GUI.UI
             this.AddTemplateButton.DropDownOpening += AddTemplateButton_DropDownOpening;
             this.AddTemplateButton.DropDownItems.Add("(none)");
             this.SignatoryCountBox.Minimum = 1;
-            this.SignatoryCountBox.Width = 45;
+            this.SignatoryCountBox.MinimumSize = new Size(50, 0);
             this.Tools.Items.AddRange(new ToolStripItem[] {
                 this.AddFieldButton, this.PropertiesButton, this.ApplyTemplatesButton, this.RemovePageButton,
-                new ToolStripSeparator(), this.AddPdfButton, this.AddTemplateButton, this.SignerAttachmentsButton,
-                new ToolStripLabel("Signatories:"), new ToolStripControlHost(this.SignatoryCountBox) { AutoSize = false, Width = 50 },
-                new ToolStripSeparator(), this.SettingsButton, this.BulkSendButton, this.SendButton });
-            this.Tools.LayoutStyle = ToolStripLayoutStyle.Flow;
+                new ToolStripSeparator(), this.AddPdfButton, this.AddTemplateButton });
             this.Tools.Name = "Tools";
+            this.DocumentTools.Items.AddRange(new ToolStripItem[] {
+                this.SignerAttachmentsButton, new ToolStripLabel("Signatories:"), new ToolStripControlHost(this.SignatoryCountBox),
+                new ToolStripSeparator(), this.SettingsButton, this.BulkSendButton, this.SendButton });
+            this.DocumentTools.Name = "DocumentTools";
             this.PagesGrid.AllowUserToAddRows = false;
             this.PagesGrid.AllowUserToDeleteRows = false;
             this.PagesGrid.AllowUserToResizeRows = false;
@@ -446,6 +449,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             base.ClientSize = new Size(1180, 760);
             base.Controls.Add(this.PagePanel);
             base.Controls.Add(this.PagesGrid);
+            base.Controls.Add(this.DocumentTools);
             base.Controls.Add(this.Tools);
             base.Controls.Add(this.Status);
             base.Name = "MainForm";
