@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using JalnoTro.PrintDriver.GUI.Model;
 using JalnoTro.PrintDriver.GUI.UI;
 using Xunit;
+using static JalnoTro.Tests.Forms;
 
 namespace JalnoTro.Tests
 {
@@ -52,7 +51,7 @@ namespace JalnoTro.Tests
             foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm" && f.Tag == null).ToList())
             {
                 box.Tag = box;
-                messages.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
+                messages.Add(Forms.Get<string>(box, "msgbox_text"));
                 box.BeginInvoke(new Action(() => box.DialogResult = DialogResult.OK));
             }
             foreach (var dialog in new[] { Get<CommonDialog>("SaveFileDialog"), Get<CommonDialog>("OpenFileDialog") })
@@ -68,23 +67,12 @@ namespace JalnoTro.Tests
 
         T Get<T>(string name)
         {
-            return (T)typeof(BulkSendForm).GetField(name, Private).GetValue(form);
+            return Forms.Get<T>(form, name);
         }
 
         void Click(string button)
         {
             Get<Button>(button).PerformClick();
-        }
-
-        static void Pump(Func<bool> done)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!done() && watch.Elapsed < TimeSpan.FromSeconds(60))
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Assert.True(done());
         }
 
         string[][] ReadCsv(string path)

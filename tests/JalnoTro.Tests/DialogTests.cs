@@ -2,12 +2,12 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using JalnoTro.PrintDriver.GUI.Model;
 using JalnoTro.PrintDriver.GUI.Properties;
 using JalnoTro.PrintDriver.GUI.UI;
 using Xunit;
+using static JalnoTro.Tests.Forms;
 using SignatoryInputType = JalnoTro.PrintDriver.GUI.MeltaVo.SignatoryInputType;
 using SignatureType = JalnoTro.PrintDriver.GUI.MeltaVo.SignatureType;
 
@@ -16,11 +16,6 @@ namespace JalnoTro.Tests
     // The dialogs are shown (not modal) under Xvfb and driven through their own controls.
     public class DialogTests
     {
-        static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         static void Click(Form form, string button)
         {
             Get<Button>(form, button).PerformClick();

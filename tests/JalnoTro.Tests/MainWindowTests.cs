@@ -1,13 +1,11 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using JalnoTro.PrintDriver.GUI.Model;
 using JalnoTro.PrintDriver.GUI.UI;
 using Xunit;
+using static JalnoTro.Tests.Forms;
 
 namespace JalnoTro.Tests
 {
@@ -27,20 +25,9 @@ namespace JalnoTro.Tests
             File.Delete(file);
         }
 
-        static void Pump(Func<bool> done)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!done() && watch.Elapsed < TimeSpan.FromSeconds(60))
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Assert.True(done());
-        }
-
         static void Click(Form form, string button)
         {
-            ((ToolStripButton)typeof(MainForm).GetField(button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Get<ToolStripButton>(form, button).PerformClick();
         }
 
         // Acts on the dialog of type T once it is shown modally by the next action.
@@ -97,9 +84,9 @@ namespace JalnoTro.Tests
 
                 WhenShown<PropertiesForm>(dialog =>
                 {
-                    ((ComboBox)typeof(PropertiesForm).GetField("cboSignatories", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).SelectedIndex = 0;
-                    ((ComboBox)typeof(PropertiesForm).GetField("cboType", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).SelectedIndex = 1;
-                    ((Button)typeof(PropertiesForm).GetField("SaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+                    Get<ComboBox>(dialog, "cboSignatories").SelectedIndex = 0;
+                    Get<ComboBox>(dialog, "cboType").SelectedIndex = 1;
+                    Get<Button>(dialog, "SaveButton").PerformClick();
                 });
                 Click(form, "AddFieldButton");
                 var field = Assert.Single(form.SelectedPage.JotBlocks);
