@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using JalnoTro.PrintDriver.GUI.Model;
+using JalnoTro.PrintDriver.GUI.UI;
 using Xunit;
 
 namespace JalnoTro.Tests
@@ -109,6 +112,27 @@ namespace JalnoTro.Tests
             Assert.True(order.PasswordRequired);
             Assert.NotSame(changed, second.Templates.Single(t => t.Name == "Letterhead"));
             Assert.Equal(4, second.Templates.Count);
+        }
+
+        [Fact]
+        public void ReloadThatShowsNoMessageLeavesItsModalOwnerEnabled()
+        {
+            Package.CurrentPackage = Load();
+            bool? enabled = null;
+            using (var owner = new Form())
+            {
+                owner.Shown += (s, e) =>
+                {
+                    // The owner takes the focus and stays the active form: without a window manager the loading window does not.
+                    Process.Start("xdotool", "windowfocus --sync " + owner.Handle).WaitForExit();
+                    Forms.Pump(() => Form.ActiveForm == owner);
+                    PackageLoading.ReloadCurrentPackage(owner, Package.CurrentPackage);
+                    enabled = owner.Enabled;
+                    owner.DialogResult = DialogResult.OK;
+                };
+                owner.ShowDialog();
+            }
+            Assert.True(enabled);
         }
     }
 }

@@ -52,5 +52,21 @@ namespace JalnoTro.PrintDriver.GUI.UI
         {
             Progress.PerformStep();
         }
+
+        /// <summary>
+        /// Close ends the modal dialog through its result. Mono ignores WM_CLOSE on a modal window
+        /// that is not the active form, which without a window manager this one may never become,
+        /// and its ShowDialog then ends without the closed events that enable the owner again.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_CLOSE = 0x0010;
+            if (m.Msg == WM_CLOSE && Modal)
+            {
+                DialogResult = DialogResult.Cancel;
+                return;
+            }
+            base.WndProc(ref m);
+        }
     }
 }
