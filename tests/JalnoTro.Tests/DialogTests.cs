@@ -32,6 +32,7 @@ namespace JalnoTro.Tests
             var form = new PropertiesForm(block, document) { Page = page, NewJotBlock = true };
             form.Show();
             Get<ComboBox>(form, "cboType").SelectedIndex = 0;
+            Assert.Equal("10", Get<ComboBox>(form, "cboFontSize").Text);
             Click(form, "SaveButton");
             Assert.NotEqual("", Get<ErrorProvider>(form, "ErrorProvider").GetError(Get<ComboBox>(form, "cboSignatories")));
             Assert.Null(block.Signatory);
@@ -49,6 +50,7 @@ namespace JalnoTro.Tests
 
             form = new PropertiesForm(block, document) { Page = page };
             form.Show();
+            Assert.Equal("12", Get<ComboBox>(form, "cboFontSize").Text);
             Get<ComboBox>(form, "cboType").SelectedIndex = 1;
             Get<CheckBox>(form, "chkBlue").Checked = true;
             Get<ComboBox>(form, "cboSignatureFontSize").Text = "14";

@@ -1,10 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using JalnoTro.PrintDriver.GUI.Model;
 using JalnoTro.PrintDriver.GUI.UI;
 using Xunit;
+using SignatoryInputType = JalnoTro.PrintDriver.GUI.MeltaVo.SignatoryInputType;
 using static JalnoTro.Tests.Forms;
 
 namespace JalnoTro.Tests
@@ -36,7 +38,7 @@ namespace JalnoTro.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
                 if (form != null)
                 {
                     timer.Dispose();
@@ -91,6 +93,65 @@ namespace JalnoTro.Tests
                 Click(form, "AddFieldButton");
                 var field = Assert.Single(form.SelectedPage.JotBlocks);
                 Assert.Equal(new object[] { (short)2, "Signatory 1", 0.5f }, new object[] { field.Page, field.Signatory, field.PositionX + field.Width / 2 });
+            }
+        }
+
+        // Adds options in the multiple-choice options dialog that the properties dialog opens.
+        static void AddOptions(PropertiesForm dialog, params string[] texts)
+        {
+            WhenShown<TypedOptionsForm>(options =>
+            {
+                foreach (var text in texts)
+                {
+                    Get<Button>(options, "btnAddOption").PerformClick();
+                    Get<TextBox>(options, "txtText").Text = text;
+                    Get<TextBox>(options, "txtValue").Text = text;
+                    Get<ComboBox>(options, "cboDisplayAs").Text = "Checkmark Box";
+                    Get<Button>(options, "btnOptionOK").PerformClick();
+                }
+                Get<Button>(options, "btnOK").PerformClick();
+            });
+            Get<Button>(dialog, "btnMultipleChoiceSettings").PerformClick();
+        }
+
+        [Fact]
+        public void MultipleChoiceOptionsAreKeptWhenTheFieldIsSavedOnly()
+        {
+            using (var document = new Document())
+            using (var form = new MainForm(document, null))
+            {
+                document.AddFile(file);
+                form.Show();
+                form.GoToPage(1);
+
+                WhenShown<PropertiesForm>(dialog =>
+                {
+                    Get<ComboBox>(dialog, "cboSignatories").SelectedIndex = 0;
+                    Get<ComboBox>(dialog, "cboType").SelectedIndex = 0;
+                    Get<CheckBox>(dialog, "chkMultipleChoice").Checked = true;
+                    Get<ComboBox>(dialog, "cboMultipleChoice").SelectedIndex = 2;
+                    AddOptions(dialog, "Red", "Green");
+                    Get<Button>(dialog, "SaveButton").PerformClick();
+                });
+                Click(form, "AddFieldButton");
+                var field = Assert.Single(form.SelectedPage.JotBlocks);
+                Assert.Equal(SignatoryInputType.MultipleChoiceCheckbox, field.TypedFieldSignatoryInputType);
+                Assert.Equal(new[] { "Red", "Green" }, field.TypedFieldOptions.Select(o => o.Text));
+                Assert.All(field.TypedFieldOptions, o => Assert.Same(field, o.JotBlock));
+                Assert.Equal(2, form.SelectedPage.FieldRegions.Count);
+
+                // Reopened, the field shows its options; an option added and then cancelled is dropped.
+                bool reopened = false;
+                WhenShown<PropertiesForm>(dialog =>
+                {
+                    reopened = Get<CheckBox>(dialog, "chkMultipleChoice").Checked;
+                    AddOptions(dialog, "Blue");
+                    dialog.Close();
+                });
+                var control = Get<PictureBox>(form, "PagePicture").Controls[0];
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+                Assert.True(reopened);
+                Assert.Equal(new[] { "Red", "Green" }, field.TypedFieldOptions.Select(o => o.Text));
             }
         }
     }

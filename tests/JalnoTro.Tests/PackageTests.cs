@@ -52,7 +52,7 @@ namespace JalnoTro.Tests
             Assert.Equal(new[] { "Signer 1 Email Address", "Signer1Email", "^[^@\\s]+@[^@\\s]+\\.[^@\\s]+$" }, new[] { required.Name, required.SystemName, required.Regex });
             Assert.Equal("0000", agreement.Parameters.Single(p => p.Name == "Account Number").DefaultValue);
             Assert.Equal("Signer 1 Email Address", Assert.Single(agreement.Signatories).EmailAddressParameterName);
-            Assert.Equal(new object[] { "Proof of Identity", "Signer 1", true }, agreement.SignerAttachments.Select(a => new object[] { a.Label, a.Signatory, a.Required }).Single());
+            Assert.Equal(new object[] { "Proof of Identity", "Signatory 1", true }, agreement.SignerAttachments.Select(a => new object[] { a.Label, a.Signatory, a.Required }).Single());
 
             // The fixed vendor field is dropped, and the loading window is told so.
             var order = package.Templates.Single(t => t.Name == "Purchase Order");

@@ -35,7 +35,7 @@ namespace JalnoTro.Tests
                 document.Pages[1].JotBlocks.Add(new JotBlock
                 {
                     Id = Guid.NewGuid(), Name = "Sign here", Page = 2, PositionX = 0.1f, PositionY = 0.8f, Width = 0.3f, Height = 0.05f,
-                    Signatory = "Signatory 1", FieldType = FieldType.Written, Required = true
+                    Signatory = "Signatory 1", FieldType = FieldType.Written, Required = true, Value = "Approved by"
                 });
                 document.SignerAttachments.Add(new SignerAttachment { Label = "Passport", Signatory = "Signatory 1", Required = true });
 
@@ -46,6 +46,7 @@ namespace JalnoTro.Tests
                 Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(pdf, 0, 4));
                 var request = File.ReadAllText(Path.Combine(server.OutputFolder, result.Id + ".xml"));
                 Assert.Contains("Sign here", request);
+                Assert.Contains("<Value>Approved by</Value>", request);
                 Assert.Contains("Signatory 1 Email Address", request);
             }
         }

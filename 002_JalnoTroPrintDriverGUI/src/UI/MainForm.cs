@@ -223,7 +223,12 @@ namespace JalnoTro.PrintDriver.GUI.UI
         {
             using (var form = new PropertiesForm(jotBlock, Document) { Page = SelectedPage, NewJotBlock = newJotBlock })
             {
-                form.ShowDialog(this);
+                // The options dialog edits the form's InterimJotBlock; a saved block takes them over.
+                if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    jotBlock.TypedFieldSignatoryInputType = form.InterimJotBlock.TypedFieldSignatoryInputType;
+                    jotBlock.TypedFieldOptions = form.InterimJotBlock.TypedFieldOptions?.Select(o => o.Clone(jotBlock)).ToArray();
+                }
             }
             RefreshPages();
         }

@@ -257,7 +257,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
 					cboFont.Text = (String.IsNullOrEmpty(JotBlock.FontName) == true) ? "Courier New" : JotBlock.FontName;
 					
-					if (!String.IsNullOrEmpty(JotBlock.InkColor))
+					if (JotBlock.FontSize != 0)
 					{
 						cboFontSize.Text = JotBlock.FontSize.ToString();
 					}
@@ -577,8 +577,8 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
 		private void btnMultipleChoiceSettings_Click(object sender, EventArgs e)
 		{
-			// The options dialog receives InterimJotBlock, a clone, so these edits do not reach
-			// JotBlock through this form.
+			// The options dialog receives InterimJotBlock, a clone, so these edits reach JotBlock
+			// only when the caller takes them over after Save.
 			if (chkMultipleChoice.Checked)
 			{
 				// The field type comes from the current selection, so the options dialog sees a
@@ -657,7 +657,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
 						cboFont.Text = (string.IsNullOrEmpty(JotBlock.FontName) == true) ? "Courier New" : JotBlock.FontName;
 
-						if (String.IsNullOrEmpty(JotBlock.InkColor) == false)
+						if (JotBlock.FontSize != 0)
 						{
 							cboFontSize.Text = JotBlock.FontSize.ToString();
 						}

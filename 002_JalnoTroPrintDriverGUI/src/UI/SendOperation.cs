@@ -87,6 +87,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 Signatory = jotBlock.Signatory,
                 FieldType = (JotBlockFieldType)Enum.Parse(typeof(JotBlockFieldType), jotBlock.FieldType.ToString()),
                 InputType = (JotBlockInputType)Enum.Parse(typeof(JotBlockInputType), jotBlock.InputType.ToString()),
+                Value = jotBlock.Value,
                 Required = jotBlock.Required,
                 Certified = jotBlock.Certified,
                 Instructions = jotBlock.Instructions,
