@@ -143,6 +143,14 @@ namespace JalnoTro.Tests
                 Assert.Contains(row[0], File.ReadAllText(Path.Combine(server.OutputFolder, row[6] + ".xml")));
             }
             Assert.DoesNotContain(Directory.GetFiles(server.OutputFolder, "*.xml"), f => File.ReadAllText(f).Contains("Agreement B " + run));
+
+            // A report that can't be written is reported, and the form is usable again.
+            File.Delete(report);
+            Directory.CreateDirectory(report);
+            Click("Process");
+            Pump(() => messages.Count(m => m.Contains("records processed")) == 2);
+            Assert.Contains(messages, m => m.StartsWith("An error occurred writing the output file:"));
+            Assert.True(Get<Button>("Process").Enabled);
         }
     }
 }

@@ -88,6 +88,18 @@ namespace JalnoTro.Tests
             Assert.Equal(new object[] { 3, 0.3f, 0.4f, 0.1f, 0.025f }, new object[] { first.Page, first.PositionX, first.PositionY, first.Width, first.Height });
             Assert.Equal(new object[] { 0.305f, 0.405f, 0.1f, 0.025f }, new object[] { second.PositionX, second.PositionY, second.Width, second.Height });
             Assert.Equal(TypedOptionGraphicRenderType.Check, block.TypedFieldOptions[1].GraphicRenderType);
+
+            // An option kept from text entry has no region: the next one starts at the block.
+            block.TypedFieldOptions = new[] { new TypedOption { Id = Guid.NewGuid(), Text = "Maybe" } };
+            using (var form = new TypedOptionsForm(block, new Document()) { Page = page })
+            {
+                form.Show();
+                Click(form, "btnAddOption");
+                Get<TextBox>(form, "txtText").Text = "Yes";
+                Click(form, "btnOptionOK");
+            }
+            var region = block.TypedFieldOptions[1].Region;
+            Assert.Equal(new object[] { 0.305f, 0.405f, 0.1f, 0.025f }, new object[] { region.PositionX, region.PositionY, region.Width, region.Height });
         }
 
         [Fact]

@@ -186,6 +186,8 @@ namespace JalnoTro.Tests
         {
             var document = NewDocument("Alpha");
             var templateField = CheckboxField(1, 2);
+            // An option without a region is carried over as it is.
+            templateField.TypedFieldOptions = templateField.TypedFieldOptions.Concat(new[] { new TypedOption { Text = "No" } }).ToArray();
             var template = new TemplatePackage().Add(MakePdf("TemplateOne", "TemplateTwo"), templateField, Field(2));
             template.Signatories.AddRange(new[] { new Signatory(), new Signatory() });
 
@@ -197,6 +199,7 @@ namespace JalnoTro.Tests
             Assert.Equal(2, added.Page);
             Assert.Equal(3, document.Pages[2].JotBlocks.Single().Page);
             Assert.Equal(3, added.TypedFieldOptions[0].Region.Page);
+            Assert.Null(added.TypedFieldOptions[1].Region);
             Assert.Same(added.TypedFieldOptions[0].Region, document.Pages[2].FieldRegions.Single());
             // The template's own fields and regions stay as they were.
             Assert.Equal(2, template.Pages[0].JotBlocks.Single().TypedFieldOptions[0].Region.Page);
@@ -211,7 +214,9 @@ namespace JalnoTro.Tests
         public void ApplyTemplate_PutsFieldsOnTheCoveredPagesOnly()
         {
             var document = NewDocument("Alpha", "Beta", "Gamma");
-            var template = new TemplatePackage().Add(MakePdf("TemplateOne", "TemplateTwo", "TemplateThree"), CheckboxField(1, 2), Field(3));
+            var checkbox = CheckboxField(1, 2);
+            checkbox.TypedFieldOptions = checkbox.TypedFieldOptions.Concat(new[] { new TypedOption { Text = "No" } }).ToArray();
+            var template = new TemplatePackage().Add(MakePdf("TemplateOne", "TemplateTwo", "TemplateThree"), checkbox, Field(3));
             var templateIds = template.Pages.SelectMany(p => p.JotBlocks).Select(jb => jb.Id).ToList();
 
             document.ApplyTemplate(template, 2);
@@ -222,6 +227,7 @@ namespace JalnoTro.Tests
             Assert.Equal(2, field.Page);
             Assert.DoesNotContain(field.Id, templateIds);
             Assert.Equal(3, field.TypedFieldOptions[0].Region.Page);
+            Assert.Null(field.TypedFieldOptions[1].Region);
             Assert.Same(field.TypedFieldOptions[0].Region, document.Pages[2].FieldRegions.Single());
             // Template page 3 has no document page to land on.
             Assert.Empty(document.Pages[2].JotBlocks);

@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using JalnoTro.PrintDriver.GUI.Model;
+using JalnoTro.PrintDriver.GUI.Properties;
 using JalnoTro.PrintDriver.GUI.UI;
 using Xunit;
 
@@ -85,6 +88,43 @@ namespace JalnoTro.Tests
             finally
             {
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void TemplateWhoseInfoOrPdfCannotBeRetrievedIsLeftOut()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            string url = Settings.Default.JalnoTroUrl, closed = "http://" + IPAddress.Loopback + ":" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
+            free.Stop();
+            // The connection fails for the first template's info, then for the first template's PDF.
+            var steps = new[]
+            {
+                (LoadFromJalnoTroStatusUpdateType.RetrievingTemplateStart, LoadFromJalnoTroStatusUpdateType.DownloadingTemplateStart),
+                (LoadFromJalnoTroStatusUpdateType.DownloadingTemplateStart, LoadFromJalnoTroStatusUpdateType.DownloadingTemplateDone)
+            };
+            foreach (var (fail, recover) in steps)
+            {
+                Package.CurrentPackage = null;
+                var failed = false;
+                var package = new Package();
+                package.LoadFromJalnoTroStatusUpdate += (type, args) =>
+                {
+                    if (type == fail && !failed)
+                    {
+                        failed = true;
+                        Settings.Default["JalnoTroUrl"] = closed;
+                    }
+                    else if (type == recover)
+                    {
+                        Settings.Default["JalnoTroUrl"] = url;
+                    }
+                };
+                package.LoadFromJalnoTro();
+
+                Assert.Equal(3, package.Templates.Count);
+                Assert.All(package.Templates, t => Assert.NotEmpty(t.Pages));
             }
         }
 

@@ -185,7 +185,7 @@ namespace JalnoTro.PrintDriver.GUI.Model
                                     // They are shifted past the pages that already existed, so
                                     // with 3 existing pages a region on template page 2 lands on
                                     // page 5.
-                                    jotBlock.TypedFieldOptions.ToList().ForEach(o => { o.Region.Page += origPageCount; });
+                                    jotBlock.TypedFieldOptions.Where(o => o.Region != null).ToList().ForEach(o => { o.Region.Page += origPageCount; });
                                   }
                                 }
 
@@ -388,7 +388,7 @@ namespace JalnoTro.PrintDriver.GUI.Model
                                     // Template page 1 lands on pageNumber, so regions shift by
                                     // pageNumber - 1. Applying at page 4 moves template page 2 to
                                     // page 5.
-                                    jotBlock.TypedFieldOptions.ToList().ForEach(o => { o.Region.Page += pageNumber - 1; });
+                                    jotBlock.TypedFieldOptions.Where(o => o.Region != null).ToList().ForEach(o => { o.Region.Page += pageNumber - 1; });
                                   }
                                 }
 

@@ -54,7 +54,7 @@ namespace JalnoTro.PrintDriver.GUI.Model {
 		}
 		public void Save(string path) {
 			Directory.CreateDirectory(Path.GetDirectoryName(path));
-			using (FileStream fileStream = File.Open(path, FileMode.OpenOrCreate, FileAccess.Write, FileShare.None))
+			using (FileStream fileStream = File.Open(path, FileMode.Create, FileAccess.Write, FileShare.None))
 			using (GZipStream gzipStream = new GZipStream(fileStream, CompressionMode.Compress)) {
 				BinaryFormatter binaryFormatter = new BinaryFormatter();
 				binaryFormatter.Serialize(gzipStream, this);
@@ -240,6 +240,7 @@ namespace JalnoTro.PrintDriver.GUI.Model {
 			} catch (Exception e) {
 				Logging.Error(string.Format("Error occurred while loading template ({0}).", template.Name), e);
 				// Just eat the exception, we don't want to blow up when one template can't be loaded.
+				template.HasError = true;
 			}
 		}
 		protected void DownloadTemplatePdf(Template template) {
@@ -264,12 +265,13 @@ namespace JalnoTro.PrintDriver.GUI.Model {
 				} catch (Exception e) {
 					Logging.Error(string.Format("Error occurred while downloading template pdf ({0}).", template.Name), e);
 					// Just eat the exception, we don't want to blow up when one template can't be loaded.
+					template.HasError = true;
 				}
 				OnLoadFromJalnoTroStatusUpdate(LoadFromJalnoTroStatusUpdateType.DownloadingTemplateDone);
 			}
 		}
 		protected void ProcessTemplatePdf(Template template) {
-			if (template.PDFStream != null && template.PDFStream.Length > 0) {
+			if (!template.HasError && template.PDFStream != null && template.PDFStream.Length > 0) {
 				OnLoadFromJalnoTroStatusUpdate(LoadFromJalnoTroStatusUpdateType.ProcessingTemplateStart);
 				template.Pages = new List<Page>();
 				template.PDFStream.Position = 0;

@@ -66,7 +66,10 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
         protected void GeneratePreview()
         {
+            // The old previews' thumbnails were drawn for them alone, so both are released.
+            var oldPreviews = PreviewPane.Controls.OfType<PictureBox>().ToList();
             PreviewPane.Controls.Clear();
+            oldPreviews.ForEach(p => { p.Image.Dispose(); p.Dispose(); });
 
             foreach (var templatePage in SelectedTemplate.Pages)
             {

@@ -98,7 +98,10 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
         private void GeneratePreview()
         {
+            // The thumbnails stay with their template pages, which keep them for the next preview.
+            var oldPreviews = this.PreviewPane.Controls.OfType<PictureBox>().ToList();
             this.PreviewPane.Controls.Clear();
+            oldPreviews.ForEach(p => p.Dispose());
             foreach (Page page in this.SelectedTemplate.Pages)
             {
                 page.FieldRegions = this.SelectedTemplate.GetFieldRegions(page);
@@ -254,7 +257,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                                 new WcfClientEndpointBehavior("JalnoTro.SendToJalnoTro.BulkSend"));
                             // The sequence number is taken before the status update so the message
                             // shows this row's position out of rowCount.
-                            int i = ++curr_row;
+                            int i = Interlocked.Increment(ref curr_row);
                             ui.IncrementProgress();
                             ui.SetStatusText(string.Format("Processing submission {0} of {1}", i, rowCount));
 
@@ -331,7 +334,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                                 // other severities are still written to OUT Errors.
                                 if (res.Exceptions.FirstOrDefault(e => e.Severity == ExceptionSeverity.Fatal) != null)
                                 {
-                                    failures++;
+                                    Interlocked.Increment(ref failures);
                                 }
 
                                 StringBuilder sb = new StringBuilder();
@@ -353,7 +356,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     {
                         lock (ui._SourceData)
                         {
-                            failures++;
+                            Interlocked.Increment(ref failures);
                             row["OUT Submit Time"] = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss.fff tt");
                             row["OUT Errors"] = string.Format("An application error occurred:{0}", ex.Message);
                         }
@@ -367,23 +370,31 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 }
             }, 5).ToArray());
 
-            // Each field is written in double quotes, and the header includes the OUT columns.
+            // Each field is written in double quotes, with its own quotes doubled, and the header
+            // includes the OUT columns.
             // Rows that were never processed are still written, with their OUT cells empty.
             if (generateReport)
             {
                 // Create the output report content
                 StringBuilder result = new StringBuilder();
-                IEnumerable<string> columnNames = ui._SourceData.Columns.Cast<DataColumn>().Select(column => string.Format("\"{0}\"", column.ColumnName));
+                IEnumerable<string> columnNames = ui._SourceData.Columns.Cast<DataColumn>().Select(column => string.Format("\"{0}\"", column.ColumnName.Replace("\"", "\"\"")));
                 result.AppendLine(string.Join(",", columnNames));
 
                 foreach (DataRow row in ui._SourceData.Rows)
                 {
-                    IEnumerable<string> fields = row.ItemArray.Select(field => string.Format("\"{0}\"", field.ToString()));
+                    IEnumerable<string> fields = row.ItemArray.Select(field => string.Format("\"{0}\"", field.ToString().Replace("\"", "\"\"")));
                     result.AppendLine(string.Join(",", fields));
                 }
 
                 // Write report file to disk
-                File.WriteAllText(ui.OutputFile.Text, result.ToString());
+                try
+                {
+                    File.WriteAllText(ui.OutputFile.Text, result.ToString());
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(string.Format("An error occurred writing the output file:{0}{1}", Environment.NewLine, ex.Message), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
 
             if (ui._CancellationToken.IsCancellationRequested)
@@ -406,18 +417,20 @@ namespace JalnoTro.PrintDriver.GUI.UI
         /// </summary>
         private void ShowDataPreview()
         {
+            OdbcConnection myConnection = null;
+            OdbcCommand cmd = null;
             try
             {
                 if (_SourceData != null)
                 {
                     _SourceData.Clear();
                 }
-                OdbcConnection myConnection = new OdbcConnection(@"Driver={Microsoft Text Driver (*.txt; *.csv)};Dbq=" + Path.GetDirectoryName(Path.GetFullPath(this.SourceFile.Text)) + @";Extensions=csv,txt");
+                myConnection = new OdbcConnection(@"Driver={Microsoft Text Driver (*.txt; *.csv)};Dbq=" + Path.GetDirectoryName(Path.GetFullPath(this.SourceFile.Text)) + @";Extensions=csv,txt");
 
                 myConnection.Open();
                 // The count is taken separately so the label can show the full record total while
                 // the grid shows at most 100 rows.
-                OdbcCommand cmd = new OdbcCommand("select count(*) from [" + Path.GetFileName(this.SourceFile.Text) + "]", myConnection);
+                cmd = new OdbcCommand("select count(*) from [" + Path.GetFileName(this.SourceFile.Text) + "]", myConnection);
 
                 int rowCount = Convert.ToInt32(cmd.ExecuteScalar());
                 myConnection.Close();
@@ -449,6 +462,12 @@ namespace JalnoTro.PrintDriver.GUI.UI
             catch (Exception ex)
             {
                 MessageBox.Show(string.Format("An error occurred previewing the source data;{0}{1}", Environment.NewLine, ex.Message), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                // Also when the count or the preview fails.
+                cmd?.Dispose();
+                myConnection?.Dispose();
             }
         }
 
@@ -495,7 +514,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     // allPassed is reset for each row, so every row's line reports on that row
                     // alone.
                     allPassed = true;
-                    result.AppendFormat("Row {0},Document Name [{1}]", row, d["Document Name"]);
+                    result.AppendFormat("Row {0},Document Name [{1}]", row, d.Table.Columns.Contains("Document Name") ? d["Document Name"] : "");
                     if (!d.Table.Columns.Contains("Document Name") || string.IsNullOrWhiteSpace(d["Document Name"].ToString()))
                     {
                         result.Append(",[Document Name] not specified");

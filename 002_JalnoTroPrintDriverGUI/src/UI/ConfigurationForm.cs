@@ -77,10 +77,11 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     }
                     Settings.Default.DefaultDocumentName = DocumentNameTextBox.Text.Trim();
                     Settings.Default.CertifiedJotBlock = chkCertifiedJB.Checked;
-                    if (SendModulesComboBox.Visible)
+                    if (SendModulesComboBox.Visible && SendModulesComboBox.SelectedValue != null)
                     {
                         // The combo box is visible only when InitializeForm found more than one
-                        // send module.
+                        // send module. A stored default that is not among them selects none, and
+                        // the stored value is kept.
                         Settings.Default.DefaultSendModule = (Guid)SendModulesComboBox.SelectedValue;
                     }
                 }

@@ -33,7 +33,7 @@ namespace JalnoTro.PrintDriver.GUI.UI.Controls
             var badgeRect = new Rectangle(badgeLocation, badgeSize);
             var rectangleColor = Color.FromArgb(255, 255, 255, 0);
             var backgroundColor = Color.FromArgb(50, 255, 255, 0);
-            var numberColor = new SolidBrush(Color.Blue);
+            Brush numberColor = Brushes.Blue;
 
             if (Selected)
             {
@@ -45,7 +45,7 @@ namespace JalnoTro.PrintDriver.GUI.UI.Controls
             // A field with no signatory shows a red "?" so the missing assignment stands out.
             if (string.IsNullOrWhiteSpace(AssociatedJotBlock.Signatory))
             {
-                numberColor = new SolidBrush(Color.Red);
+                numberColor = Brushes.Red;
                 signatoryNum = "?";
             }
             else
@@ -63,6 +63,8 @@ namespace JalnoTro.PrintDriver.GUI.UI.Controls
             // draw field
             e.Graphics.FillRectangle(fillBrush, rect);
             e.Graphics.DrawRectangle(borderPen, rect);
+            borderPen.Dispose();
+            fillBrush.Dispose();
 
             if (AssociatedJotBlock.InputType == FieldInputType.Signatory)
             {
@@ -72,10 +74,10 @@ namespace JalnoTro.PrintDriver.GUI.UI.Controls
                 var smoothMode = e.Graphics.SmoothingMode;
                 e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 
-                var signatureSymbolBrush = new SolidBrush(Color.White);
+                var signatureSymbolBrush = Brushes.White;
                 e.Graphics.FillEllipse(signatureSymbolBrush, badgeRect);
 
-                var signatureSymbolPen = new Pen(Color.Blue, 1);
+                var signatureSymbolPen = Pens.Blue;
                 e.Graphics.DrawEllipse(signatureSymbolPen, badgeRect);
 
                 using (var numberFont = new Font("Arial Bold", 9, FontStyle.Bold, GraphicsUnit.Pixel))

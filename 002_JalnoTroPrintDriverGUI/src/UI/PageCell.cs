@@ -11,6 +11,12 @@ namespace JalnoTro.PrintDriver.GUI.UI
         {
             bool isSelected = ((cellState & DataGridViewElementStates.Selected) != 0);
             Model.Page page = value as Model.Page;
+            // A cell without a page (such as the new-row placeholder) is painted as a plain cell.
+            if (page == null)
+            {
+                base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
+                return;
+            }
 
             // Render the thumbnail image
             Image img = page.GenerateConstrainedImage(111, 143);
@@ -19,12 +25,15 @@ namespace JalnoTro.PrintDriver.GUI.UI
             Region oldClip = graphics.Clip;
             // The previous clip is put back at the end, so drawing by later cells in the same pass
             // is not confined to this cell.
-            graphics.Clip = new Region(cellBounds);
+            graphics.SetClip(cellBounds);
 
             if ((paintParts & DataGridViewPaintParts.Background) != 0)
             {
                 Color backColor = cellStyle.BackColor;
-                graphics.FillRectangle(new SolidBrush(backColor), cellBounds);
+                using (var backBrush = new SolidBrush(backColor))
+                {
+                    graphics.FillRectangle(backBrush, cellBounds);
+                }
             }
 
             if ((paintParts & DataGridViewPaintParts.ContentForeground) != 0)
@@ -47,7 +56,11 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     // follow are drawn with the caller's setting.
                     graphics.SmoothingMode = SmoothingMode.AntiAlias;
 
-                    graphics.FillPath(new SolidBrush(cellStyle.SelectionBackColor), PageCell.CreateRoundedRectangle(selRect, 3));
+                    using (var selectionBrush = new SolidBrush(cellStyle.SelectionBackColor))
+                    using (var selectionPath = PageCell.CreateRoundedRectangle(selRect, 3))
+                    {
+                        graphics.FillPath(selectionBrush, selectionPath);
+                    }
 
                     // Disable anti-aliasing
                     graphics.SmoothingMode = oldSmoothingMode;
@@ -64,6 +77,8 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     // Inset 3 pixels from the image's bottom-right corner, so it lies over the
                     // thumbnail and not the highlight rim.
                     graphics.DrawImage(tickIcon, new Point(imgRect.Right - tickIcon.Width - 3, imgRect.Bottom - tickIcon.Height - 3));
+                    // Each read of the resource gives a new bitmap.
+                    tickIcon.Dispose();
                 }
 
                 Color foreColor = (!isSelected ? cellStyle.ForeColor : cellStyle.SelectionForeColor);
@@ -77,10 +92,15 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 RectangleF textRect = new RectangleF(cellBounds.X, cellBounds.Bottom - 20, cellBounds.Width, 20);
 
                 // Draw the page number
-                graphics.DrawString(((value as Model.Page).Number).ToString(), cellStyle.Font, new SolidBrush(foreColor), textRect, format);
+                using (var textBrush = new SolidBrush(foreColor))
+                {
+                    graphics.DrawString(((value as Model.Page).Number).ToString(), cellStyle.Font, textBrush, textRect, format);
+                }
+                format.Dispose();
             }
 
             graphics.Clip = oldClip;
+            oldClip.Dispose();
         }
 
         protected override Size GetPreferredSize(Graphics graphics, DataGridViewCellStyle cellStyle, int rowIndex, Size constraintSize)

@@ -98,6 +98,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 // The dialog result is not needed because the edit form writes only on OK. Refresh
                 // repaints the rows, since RowViewModel raises no change events.
                 form.ShowDialog();
+                form.Dispose();
                 SignerAttachmentsGrid.Refresh();
             }
         }
@@ -126,6 +127,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
                 SignerAttachmentsGrid.Refresh();
             }
+            form.Dispose();
         }
 
         protected override void Dispose(bool disposing)

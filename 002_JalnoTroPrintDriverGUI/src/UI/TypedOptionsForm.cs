@@ -254,12 +254,13 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     // checkbox or radio option is added.
                     typedOption.Region.Page = Page.Number;
                     // The new region copies the previous option's position and size, or the
-                    // block's position with a 0.025 by 0.1 default size when there is none. The
-                    // previous option's Region must not be null here.
-                    typedOption.Region.PositionX = existingCount == 0 ? JotBlock.PositionX : JotBlock.TypedFieldOptions[existingCount - 1].Region.PositionX;
-                    typedOption.Region.PositionY = existingCount == 0 ? JotBlock.PositionY : JotBlock.TypedFieldOptions[existingCount - 1].Region.PositionY;
-                    typedOption.Region.Height = existingCount == 0 ? 0.025F : JotBlock.TypedFieldOptions[existingCount - 1].Region.Height;
-                    typedOption.Region.Width = existingCount == 0 ? 0.1F : JotBlock.TypedFieldOptions[existingCount - 1].Region.Width;
+                    // block's position with a 0.025 by 0.1 default size when there is none or it
+                    // has no region (a text-entry option).
+                    FieldRegion previousRegion = existingCount == 0 ? null : JotBlock.TypedFieldOptions[existingCount - 1].Region;
+                    typedOption.Region.PositionX = previousRegion == null ? JotBlock.PositionX : previousRegion.PositionX;
+                    typedOption.Region.PositionY = previousRegion == null ? JotBlock.PositionY : previousRegion.PositionY;
+                    typedOption.Region.Height = previousRegion == null ? 0.025F : previousRegion.Height;
+                    typedOption.Region.Width = previousRegion == null ? 0.1F : previousRegion.Width;
                     typedOption.Region.TypedOption = typedOption;
 
                     // The offset is added on top of the previous option's position, so it
@@ -351,10 +352,10 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     // held in the array.
                     temp.Remove(SelectedTypedOption);
                     JotBlock.TypedFieldOptions = temp.ToArray();
-                    RefreshOptions();
-                    // Cleared after RefreshOptions so that no selection set while the grid rebinds
-                    // is kept.
+                    // Cleared before RefreshOptions so that the row the rebound grid selects, if
+                    // any, becomes the selection.
                     SelectedTypedOption = null;
+                    RefreshOptions();
                 }
             }
         }       
