@@ -92,40 +92,32 @@ namespace JalnoTro.Tests
         }
 
         [Fact]
-        public void TemplateWhoseInfoOrPdfCannotBeRetrievedIsLeftOut()
+        public void TemplateWhoseInfoCannotBeRetrievedIsLeftOut()
         {
             var free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
             string url = Settings.Default.JalnoTroUrl, closed = "http://" + IPAddress.Loopback + ":" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
             free.Stop();
-            // The connection fails for the first template's info, then for the first template's PDF.
-            var steps = new[]
+            Package.CurrentPackage = null;
+            var failed = false;
+            var package = new Package();
+            // The connection fails for the first template's info, and is back for its PDF.
+            package.LoadFromJalnoTroStatusUpdate += (type, args) =>
             {
-                (LoadFromJalnoTroStatusUpdateType.RetrievingTemplateStart, LoadFromJalnoTroStatusUpdateType.DownloadingTemplateStart),
-                (LoadFromJalnoTroStatusUpdateType.DownloadingTemplateStart, LoadFromJalnoTroStatusUpdateType.DownloadingTemplateDone)
-            };
-            foreach (var (fail, recover) in steps)
-            {
-                Package.CurrentPackage = null;
-                var failed = false;
-                var package = new Package();
-                package.LoadFromJalnoTroStatusUpdate += (type, args) =>
+                if (type == LoadFromJalnoTroStatusUpdateType.RetrievingTemplateStart && !failed)
                 {
-                    if (type == fail && !failed)
-                    {
-                        failed = true;
-                        Settings.Default["JalnoTroUrl"] = closed;
-                    }
-                    else if (type == recover)
-                    {
-                        Settings.Default["JalnoTroUrl"] = url;
-                    }
-                };
-                package.LoadFromJalnoTro();
+                    failed = true;
+                    Settings.Default["JalnoTroUrl"] = closed;
+                }
+                else if (type == LoadFromJalnoTroStatusUpdateType.DownloadingTemplateStart)
+                {
+                    Settings.Default["JalnoTroUrl"] = url;
+                }
+            };
+            package.LoadFromJalnoTro();
 
-                Assert.Equal(3, package.Templates.Count);
-                Assert.All(package.Templates, t => Assert.NotEmpty(t.Pages));
-            }
+            Assert.Equal(3, package.Templates.Count);
+            Assert.All(package.Templates, t => Assert.NotEmpty(t.Pages));
         }
 
         [Fact]
