@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using JalnoTro.PrintDriver.GUI.Model;
 using JalnoTro.PrintDriver.GUI.Properties;
@@ -94,10 +93,7 @@ namespace JalnoTro.Tests
         [Fact]
         public void TemplateWhoseInfoCannotBeRetrievedIsLeftOut()
         {
-            var free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            string url = Settings.Default.JalnoTroUrl, closed = "http://" + IPAddress.Loopback + ":" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
-            free.Stop();
+            string url = Settings.Default.JalnoTroUrl, closed = "http://" + IPAddress.Loopback + ":" + ServerFixture.FreePort() + "/";
             Package.CurrentPackage = null;
             var failed = false;
             var package = new Package();

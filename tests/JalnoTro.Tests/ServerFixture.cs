@@ -20,12 +20,19 @@ namespace JalnoTro.Tests
         public string Url { get; }
         public string OutputFolder { get; } = Path.Combine(Path.GetTempPath(), "meltavo-out-" + Guid.NewGuid());
 
-        public ServerFixture()
+        // A loopback port that nothing listens on.
+        internal static int FreePort()
         {
             var free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
             int port = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
+            return port;
+        }
+
+        public ServerFixture()
+        {
+            int port = FreePort();
             Url = "http://" + IPAddress.Loopback + ":" + port + "/";
 
             var exe = Path.Combine(TestPaths.Root, "stubs", "MeltaVoServer", "bin", "MeltaVoServer.exe");
