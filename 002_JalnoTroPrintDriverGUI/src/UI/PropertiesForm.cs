@@ -24,8 +24,8 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
 		#endregion
         private IContainer components;
-        private Label JalnoTroUrlLabel;
-        private Label ContextIdentifierLabel;
+        private Label HiddenLabel1;
+        private Label HiddenLabel2;
         private Button CancelChangesButton;
         private Button SaveButton;
         private GroupBox JalnoTroGroupBox;
@@ -806,8 +806,8 @@ namespace JalnoTro.PrintDriver.GUI.UI
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PropertiesForm));
-            this.JalnoTroUrlLabel = new System.Windows.Forms.Label();
-            this.ContextIdentifierLabel = new System.Windows.Forms.Label();
+            this.HiddenLabel1 = new System.Windows.Forms.Label();
+            this.HiddenLabel2 = new System.Windows.Forms.Label();
             this.CancelChangesButton = new System.Windows.Forms.Button();
             this.SaveButton = new System.Windows.Forms.Button();
             this.JalnoTroGroupBox = new System.Windows.Forms.GroupBox();
@@ -859,15 +859,15 @@ namespace JalnoTro.PrintDriver.GUI.UI
             ((System.ComponentModel.ISupportInitialize)(this.ErrorProvider)).BeginInit();
             this.SuspendLayout();
             // 
-            // JalnoTroUrlLabel
+            // HiddenLabel1
             // 
-            resources.ApplyResources(this.JalnoTroUrlLabel, "JalnoTroUrlLabel");
-            this.JalnoTroUrlLabel.Name = "JalnoTroUrlLabel";
+            resources.ApplyResources(this.HiddenLabel1, "HiddenLabel1");
+            this.HiddenLabel1.Name = "HiddenLabel1";
             // 
-            // ContextIdentifierLabel
+            // HiddenLabel2
             // 
-            resources.ApplyResources(this.ContextIdentifierLabel, "ContextIdentifierLabel");
-            this.ContextIdentifierLabel.Name = "ContextIdentifierLabel";
+            resources.ApplyResources(this.HiddenLabel2, "HiddenLabel2");
+            this.HiddenLabel2.Name = "HiddenLabel2";
             // 
             // CancelChangesButton
             // 
@@ -895,8 +895,8 @@ namespace JalnoTro.PrintDriver.GUI.UI
             this.JalnoTroGroupBox.Controls.Add(this.cboType);
             this.JalnoTroGroupBox.Controls.Add(this.cboBorder);
             this.JalnoTroGroupBox.Controls.Add(this.lblType);
-            this.JalnoTroGroupBox.Controls.Add(this.JalnoTroUrlLabel);
-            this.JalnoTroGroupBox.Controls.Add(this.ContextIdentifierLabel);
+            this.JalnoTroGroupBox.Controls.Add(this.HiddenLabel1);
+            this.JalnoTroGroupBox.Controls.Add(this.HiddenLabel2);
             this.JalnoTroGroupBox.Controls.Add(this.pnlTyped);
             this.JalnoTroGroupBox.Controls.Add(this.pnlWritten);
             this.JalnoTroGroupBox.Name = "JalnoTroGroupBox";
