@@ -28,7 +28,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
         private Label HiddenLabel2;
         private Button CancelChangesButton;
         private Button SaveButton;
-        private GroupBox JalnoTroGroupBox;
+        private GroupBox JotBlockGroupBox;
         private ErrorProvider ErrorProvider;
         private Label lblType;
         private ComboBox cboBorder;
@@ -810,7 +810,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             this.HiddenLabel2 = new System.Windows.Forms.Label();
             this.CancelChangesButton = new System.Windows.Forms.Button();
             this.SaveButton = new System.Windows.Forms.Button();
-            this.JalnoTroGroupBox = new System.Windows.Forms.GroupBox();
+            this.JotBlockGroupBox = new System.Windows.Forms.GroupBox();
             this.txtInstructions = new System.Windows.Forms.TextBox();
             this.label7 = new System.Windows.Forms.Label();
             this.chkCertified = new System.Windows.Forms.CheckBox();
@@ -853,7 +853,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             this.ErrorProvider = new System.Windows.Forms.ErrorProvider(this.components);
             this.chkInitials = new System.Windows.Forms.CheckBox();
             this.label13 = new System.Windows.Forms.Label();
-            this.JalnoTroGroupBox.SuspendLayout();
+            this.JotBlockGroupBox.SuspendLayout();
             this.pnlTyped.SuspendLayout();
             this.pnlWritten.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ErrorProvider)).BeginInit();
@@ -882,25 +882,25 @@ namespace JalnoTro.PrintDriver.GUI.UI
             this.SaveButton.Name = "SaveButton";
             this.SaveButton.UseVisualStyleBackColor = true;
             // 
-            // JalnoTroGroupBox
+            // JotBlockGroupBox
             // 
-            resources.ApplyResources(this.JalnoTroGroupBox, "JalnoTroGroupBox");
-            this.JalnoTroGroupBox.Controls.Add(this.txtInstructions);
-            this.JalnoTroGroupBox.Controls.Add(this.label7);
-            this.JalnoTroGroupBox.Controls.Add(this.chkCertified);
-            this.JalnoTroGroupBox.Controls.Add(this.label10);
-            this.JalnoTroGroupBox.Controls.Add(this.chkRequired);
-            this.JalnoTroGroupBox.Controls.Add(this.cboSignatories);
-            this.JalnoTroGroupBox.Controls.Add(this.label2);
-            this.JalnoTroGroupBox.Controls.Add(this.cboType);
-            this.JalnoTroGroupBox.Controls.Add(this.cboBorder);
-            this.JalnoTroGroupBox.Controls.Add(this.lblType);
-            this.JalnoTroGroupBox.Controls.Add(this.HiddenLabel1);
-            this.JalnoTroGroupBox.Controls.Add(this.HiddenLabel2);
-            this.JalnoTroGroupBox.Controls.Add(this.pnlTyped);
-            this.JalnoTroGroupBox.Controls.Add(this.pnlWritten);
-            this.JalnoTroGroupBox.Name = "JalnoTroGroupBox";
-            this.JalnoTroGroupBox.TabStop = false;
+            resources.ApplyResources(this.JotBlockGroupBox, "JotBlockGroupBox");
+            this.JotBlockGroupBox.Controls.Add(this.txtInstructions);
+            this.JotBlockGroupBox.Controls.Add(this.label7);
+            this.JotBlockGroupBox.Controls.Add(this.chkCertified);
+            this.JotBlockGroupBox.Controls.Add(this.label10);
+            this.JotBlockGroupBox.Controls.Add(this.chkRequired);
+            this.JotBlockGroupBox.Controls.Add(this.cboSignatories);
+            this.JotBlockGroupBox.Controls.Add(this.label2);
+            this.JotBlockGroupBox.Controls.Add(this.cboType);
+            this.JotBlockGroupBox.Controls.Add(this.cboBorder);
+            this.JotBlockGroupBox.Controls.Add(this.lblType);
+            this.JotBlockGroupBox.Controls.Add(this.HiddenLabel1);
+            this.JotBlockGroupBox.Controls.Add(this.HiddenLabel2);
+            this.JotBlockGroupBox.Controls.Add(this.pnlTyped);
+            this.JotBlockGroupBox.Controls.Add(this.pnlWritten);
+            this.JotBlockGroupBox.Name = "JotBlockGroupBox";
+            this.JotBlockGroupBox.TabStop = false;
             // 
             // txtInstructions
             // 
@@ -1233,7 +1233,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.CancelChangesButton;
-            this.Controls.Add(this.JalnoTroGroupBox);
+            this.Controls.Add(this.JotBlockGroupBox);
             this.Controls.Add(this.SaveButton);
             this.Controls.Add(this.CancelChangesButton);
             this.DoubleBuffered = true;
@@ -1244,8 +1244,8 @@ namespace JalnoTro.PrintDriver.GUI.UI
             this.ShowInTaskbar = false;
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PropertiesForm_FormClosing);
-            this.JalnoTroGroupBox.ResumeLayout(false);
-            this.JalnoTroGroupBox.PerformLayout();
+            this.JotBlockGroupBox.ResumeLayout(false);
+            this.JotBlockGroupBox.PerformLayout();
             this.pnlTyped.ResumeLayout(false);
             this.pnlTyped.PerformLayout();
             this.pnlWritten.ResumeLayout(false);
