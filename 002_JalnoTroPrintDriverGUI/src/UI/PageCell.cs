@@ -127,30 +127,30 @@ namespace JalnoTro.PrintDriver.GUI.UI
         /// </summary>
         public static GraphicsPath CreateRoundedRectangle(int x, int y, int width, int height, int radius)
         {
-            int l = x + width;
-            int b = y + height;
-            int r = l - radius;
-            int t = b - radius;
-            int left = x + radius;
-            int top = y + radius;
+            int right = x + width;
+            int bottom = y + height;
+            int innerRight = right - radius;
+            int innerBottom = bottom - radius;
+            int innerLeft = x + radius;
+            int innerTop = y + radius;
 
             int diameter = radius * 2;
 
             // Left/top edge of the right and bottom corner boxes; e.g. x=0, width=50, radius=3
-            // gives l=50 and a corner box from 44 to 50.
-            int topRightOffset = l - diameter;
-            int bottomRightOffset = b - diameter;
+            // gives right=50 and a corner box from 44 to 50.
+            int rightArcX = right - diameter;
+            int bottomArcY = bottom - diameter;
 
             GraphicsPath path = new GraphicsPath();
             path.StartFigure();
             path.AddArc(x, y, diameter, diameter, 180, 90);
-            path.AddLine(left, y, r, y);
-            path.AddArc(topRightOffset, y, diameter, diameter, 270, 90);
-            path.AddLine(l, top, l, t);
-            path.AddArc(topRightOffset, bottomRightOffset, diameter, diameter, 0, 90);
-            path.AddLine(r, b, left, b);
-            path.AddArc(x, bottomRightOffset, diameter, diameter, 90, 90);
-            path.AddLine(x, t, x, top);
+            path.AddLine(innerLeft, y, innerRight, y);
+            path.AddArc(rightArcX, y, diameter, diameter, 270, 90);
+            path.AddLine(right, innerTop, right, innerBottom);
+            path.AddArc(rightArcX, bottomArcY, diameter, diameter, 0, 90);
+            path.AddLine(innerRight, bottom, innerLeft, bottom);
+            path.AddArc(x, bottomArcY, diameter, diameter, 90, 90);
+            path.AddLine(x, innerBottom, x, innerTop);
             path.CloseFigure();
 
             return path;
