@@ -94,7 +94,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 // Draw the page number
                 using (var textBrush = new SolidBrush(foreColor))
                 {
-                    graphics.DrawString(((value as Model.Page).Number).ToString(), cellStyle.Font, textBrush, textRect, format);
+                    graphics.DrawString(page.Number.ToString(), cellStyle.Font, textBrush, textRect, format);
                 }
                 format.Dispose();
             }
