@@ -293,9 +293,9 @@ namespace JalnoTro.PrintDriver.GUI.UI
             //Otherwise append the new option
             else if (NewOption)
             {
-                List<TypedOption> temp = JotBlock.TypedFieldOptions.ToList();
-                temp.Add(typedOption);
-                JotBlock.TypedFieldOptions = temp.ToArray();
+                List<TypedOption> options = JotBlock.TypedFieldOptions.ToList();
+                options.Add(typedOption);
+                JotBlock.TypedFieldOptions = options.ToArray();
             }
 
             pnlAddEditOption.Visible = false;
@@ -347,11 +347,11 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     "Delete Option", System.Windows.Forms.MessageBoxButtons.YesNo,
                     System.Windows.Forms.MessageBoxIcon.Exclamation) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    List<TypedOption> temp = JotBlock.TypedFieldOptions.ToList();
+                    List<TypedOption> options = JotBlock.TypedFieldOptions.ToList();
                     // Removes by reference, so SelectedTypedOption must be the same object that is
                     // held in the array.
-                    temp.Remove(SelectedTypedOption);
-                    JotBlock.TypedFieldOptions = temp.ToArray();
+                    options.Remove(SelectedTypedOption);
+                    JotBlock.TypedFieldOptions = options.ToArray();
                     // Cleared before RefreshOptions so that the row the rebound grid selects, if
                     // any, becomes the selection.
                     SelectedTypedOption = null;
