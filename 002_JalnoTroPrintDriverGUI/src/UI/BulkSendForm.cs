@@ -40,7 +40,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
         private Model.Template SelectedTemplate { get; set; }
 
-        private CancellationTokenSource _CancellationToken = null;
+        private CancellationTokenSource _CancellationTokenSource = null;
 
         private void LoadTemplates()
         {
@@ -240,7 +240,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             Parallel.Invoke(Enumerable.Repeat<Action>(() =>
             {
                 DataRow row;
-                while (!ui._CancellationToken.IsCancellationRequested && queue.TryDequeue(out row))
+                while (!ui._CancellationTokenSource.IsCancellationRequested && queue.TryDequeue(out row))
                 {
                     try
                     {
@@ -397,7 +397,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 }
             }
 
-            if (ui._CancellationToken.IsCancellationRequested)
+            if (ui._CancellationTokenSource.IsCancellationRequested)
             {
                 ui.SetStatusText("Cancelled.");
             }
@@ -405,7 +405,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             {
                 ui.SetStatusText("Finished.");
             }
-            ui._CancellationToken.Dispose();
+            ui._CancellationTokenSource.Dispose();
             ui.EnableForm(true);
             // curr_row counts rows taken from the queue. After a cancel it can be less than the
             // row count.
@@ -704,7 +704,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     {
                         // Each run gets a new token source, which ProcessData disposes when it
                         // finishes.
-                        this._CancellationToken = new CancellationTokenSource();
+                        this._CancellationTokenSource = new CancellationTokenSource();
                         this.ProgressBar.Maximum = this._SourceData.Rows.Count;
                         this.ProgressBar.Value = 0;
                         // Processing runs off the UI thread so the form stays responsive. The
@@ -725,7 +725,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
         private void Cancel_Click(object sender, EventArgs e)
         {
-            this._CancellationToken.Cancel();
+            this._CancellationTokenSource.Cancel();
         }
 
         private class TemplateComparer : IComparer<Model.Template>
