@@ -141,10 +141,10 @@ namespace JalnoTro.PrintDriver.GUI.UI
             // The text driver treats the directory as the database and the file name as the table,
             // so the name goes in brackets.
             OdbcConnection myConnection = new OdbcConnection(@"Driver={Microsoft Text Driver (*.txt; *.csv)};Dbq=" + Path.GetDirectoryName(Path.GetFullPath(this.SourceFile.Text)) + @";Extensions=csv,txt");
-            OdbcDataAdapter myCommand = new OdbcDataAdapter("Select * from [" + Path.GetFileName(this.SourceFile.Text) + "]", myConnection);
+            OdbcDataAdapter myAdapter = new OdbcDataAdapter("Select * from [" + Path.GetFileName(this.SourceFile.Text) + "]", myConnection);
             _SourceData = new DataTable(this.SourceFile.Text);
-            myCommand.Fill(_SourceData);
-            myCommand.Dispose();
+            myAdapter.Fill(_SourceData);
+            myAdapter.Dispose();
             myConnection.Close();
             myConnection.Dispose();
         }
@@ -435,11 +435,11 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 int rowCount = Convert.ToInt32(cmd.ExecuteScalar());
                 myConnection.Close();
 
-                OdbcDataAdapter myCommand = new OdbcDataAdapter("Select top 100 * from [" + Path.GetFileName(this.SourceFile.Text) + "]", myConnection);
+                OdbcDataAdapter myAdapter = new OdbcDataAdapter("Select top 100 * from [" + Path.GetFileName(this.SourceFile.Text) + "]", myConnection);
                 DataTable d = new DataTable(this.SourceFile.Text);
-                myCommand.Fill(d);
+                myAdapter.Fill(d);
                 this.SourceDataPreviewGrid.DataSource = d;
-                myCommand.Dispose();
+                myAdapter.Dispose();
                 myConnection.Close();
                 myConnection.Dispose();
 
