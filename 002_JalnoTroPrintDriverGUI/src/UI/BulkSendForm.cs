@@ -69,8 +69,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
         {
             if (this.TemplatesGrid.SelectedRows.Count > 0)
             {
-                var template = this.TemplatesGrid.SelectedRows[0].DataBoundItem as Model.Template;
-                this.SelectedTemplate = template;
+                this.SelectedTemplate = this.TemplatesGrid.SelectedRows[0].DataBoundItem as Model.Template;
                 this.GeneratePreview();
                 this.LoadLayout();
             }
