@@ -82,14 +82,14 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
                 if (docPage != null)
                 {
-                    var extraPage = new Page
+                    var previewPage = new Page
                     {
                         JotBlocks = templatePage.JotBlocks,
                         FieldRegions = SelectedTemplate.GetFieldRegions(templatePage),
                         Image = docPage.Image
                     };
 
-                    var img = extraPage.GenerateConstrainedImage(111, 143);
+                    var img = previewPage.GenerateConstrainedImage(111, 143);
                     var ctrl = new PictureBox();
                     ctrl.Image = img;
                     ctrl.Size = img.Size;
@@ -122,9 +122,9 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     // of the document therefore carries a length gap.
                     var templatePageCount = Math.Min(template.PageCount, Document.Pages.Count - Page.Number + 1);
 
-                    foreach (var tempPage in template.Pages)
+                    foreach (var templatePage in template.Pages)
                     {
-                        templateText.Append(tempPage.TextContent);
+                        templateText.Append(templatePage.TextContent);
                     }
 
                     var docText = new StringBuilder();
@@ -205,12 +205,12 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
             var templateSize = template.Length;
             var docSize = doc.Length;
-            var smSize = Math.Max(templateSize, docSize);
+            var maxSize = Math.Max(templateSize, docSize);
             var diffSize = Math.Abs(templateSize - docSize);
             // Largest edit count still allowed at the configured percentage. With the setting at
             // 80 and lengths 1000 and 900, threshold is 200: the 100-character gap passes, and a
             // Levenshtein distance of 150 gives 1 - 150/1000 = 0.85.
-            var threshold = smSize * (1f - Properties.Settings.Default.TemplateMatchPercentage / 100f);
+            var threshold = maxSize * (1f - Properties.Settings.Default.TemplateMatchPercentage / 100f);
 
             var probability = 0f;
             // The edit distance can never be less than the length difference, so a larger gap
@@ -224,7 +224,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 var diff = dmp.diff_main(template, doc);
                 dmp.diff_cleanupSemantic(diff);
                 // Clamped to the longer length so the probability below never goes negative.
-                var lev = Math.Min(dmp.diff_levenshtein(diff), smSize);
+                var lev = Math.Min(dmp.diff_levenshtein(diff), maxSize);
                 if (lev > threshold)
                 {
                     probability = 0f;
@@ -232,7 +232,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 else
                 {
                     // Two texts that both normalise to empty score 0, not a full match.
-                    probability = (smSize > 0) ? (1 - ((float)lev / smSize)) : 0;
+                    probability = (maxSize > 0) ? (1 - ((float)lev / maxSize)) : 0;
                 }
             }
             return probability;
@@ -256,7 +256,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             var currentPageNum = Page.Number;
             // Pages are removed repeatedly at this same index, because later pages shift down into
             // it. This deletes a consecutive run starting at the current page.
-            var currPage = Document.Pages.IndexOf(Page);
+            var currentPageIndex = Document.Pages.IndexOf(Page);
 
             // remove the number of matched pages
             var pagesToRemove = internalTemplate.PageCount;
@@ -264,9 +264,9 @@ namespace JalnoTro.PrintDriver.GUI.UI
             // ResetBindings, so bound views update once.
             Document.Pages.RaiseListChangedEvents = false;
             // Stops at the end of the document even if the template has more pages.
-            while (pagesToRemove > 0 && currPage < Document.Pages.Count)
+            while (pagesToRemove > 0 && currentPageIndex < Document.Pages.Count)
             {
-                var page = Document.Pages[currPage];
+                var page = Document.Pages[currentPageIndex];
                 Document.RemovePage(page);
                 page.Invalidate();
                 pagesToRemove--;
