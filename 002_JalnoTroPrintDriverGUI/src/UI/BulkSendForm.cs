@@ -40,7 +40,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
         private Model.Template SelectedTemplate { get; set; }
 
-        private CancellationTokenSource _CancellationToken = null;
+        private CancellationTokenSource _CancellationTokenSource = null;
 
         private void LoadTemplates()
         {
@@ -69,8 +69,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
         {
             if (this.TemplatesGrid.SelectedRows.Count > 0)
             {
-                var template = this.TemplatesGrid.SelectedRows[0].DataBoundItem as Model.Template;
-                this.SelectedTemplate = template;
+                this.SelectedTemplate = this.TemplatesGrid.SelectedRows[0].DataBoundItem as Model.Template;
                 this.GeneratePreview();
                 this.LoadLayout();
             }
@@ -141,10 +140,10 @@ namespace JalnoTro.PrintDriver.GUI.UI
             // The text driver treats the directory as the database and the file name as the table,
             // so the name goes in brackets.
             OdbcConnection myConnection = new OdbcConnection(@"Driver={Microsoft Text Driver (*.txt; *.csv)};Dbq=" + Path.GetDirectoryName(Path.GetFullPath(this.SourceFile.Text)) + @";Extensions=csv,txt");
-            OdbcDataAdapter myCommand = new OdbcDataAdapter("Select * from [" + Path.GetFileName(this.SourceFile.Text) + "]", myConnection);
+            OdbcDataAdapter myAdapter = new OdbcDataAdapter("Select * from [" + Path.GetFileName(this.SourceFile.Text) + "]", myConnection);
             _SourceData = new DataTable(this.SourceFile.Text);
-            myCommand.Fill(_SourceData);
-            myCommand.Dispose();
+            myAdapter.Fill(_SourceData);
+            myAdapter.Dispose();
             myConnection.Close();
             myConnection.Dispose();
         }
@@ -240,7 +239,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             Parallel.Invoke(Enumerable.Repeat<Action>(() =>
             {
                 DataRow row;
-                while (!ui._CancellationToken.IsCancellationRequested && queue.TryDequeue(out row))
+                while (!ui._CancellationTokenSource.IsCancellationRequested && queue.TryDequeue(out row))
                 {
                     try
                     {
@@ -397,7 +396,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 }
             }
 
-            if (ui._CancellationToken.IsCancellationRequested)
+            if (ui._CancellationTokenSource.IsCancellationRequested)
             {
                 ui.SetStatusText("Cancelled.");
             }
@@ -405,7 +404,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             {
                 ui.SetStatusText("Finished.");
             }
-            ui._CancellationToken.Dispose();
+            ui._CancellationTokenSource.Dispose();
             ui.EnableForm(true);
             // curr_row counts rows taken from the queue. After a cancel it can be less than the
             // row count.
@@ -435,11 +434,11 @@ namespace JalnoTro.PrintDriver.GUI.UI
                 int rowCount = Convert.ToInt32(cmd.ExecuteScalar());
                 myConnection.Close();
 
-                OdbcDataAdapter myCommand = new OdbcDataAdapter("Select top 100 * from [" + Path.GetFileName(this.SourceFile.Text) + "]", myConnection);
+                OdbcDataAdapter myAdapter = new OdbcDataAdapter("Select top 100 * from [" + Path.GetFileName(this.SourceFile.Text) + "]", myConnection);
                 DataTable d = new DataTable(this.SourceFile.Text);
-                myCommand.Fill(d);
+                myAdapter.Fill(d);
                 this.SourceDataPreviewGrid.DataSource = d;
-                myCommand.Dispose();
+                myAdapter.Dispose();
                 myConnection.Close();
                 myConnection.Dispose();
 
@@ -704,7 +703,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
                     {
                         // Each run gets a new token source, which ProcessData disposes when it
                         // finishes.
-                        this._CancellationToken = new CancellationTokenSource();
+                        this._CancellationTokenSource = new CancellationTokenSource();
                         this.ProgressBar.Maximum = this._SourceData.Rows.Count;
                         this.ProgressBar.Value = 0;
                         // Processing runs off the UI thread so the form stays responsive. The
@@ -725,7 +724,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
         private void Cancel_Click(object sender, EventArgs e)
         {
-            this._CancellationToken.Cancel();
+            this._CancellationTokenSource.Cancel();
         }
 
         private class TemplateComparer : IComparer<Model.Template>
