@@ -6,7 +6,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
     partial class ConfigurationForm
     {
         private System.ComponentModel.IContainer components;
-        private Label JalnoTroUrlLabel;
+        private Label EmailAddressLabel;
         private Button CancelButton;
         private Button SaveButton;
         private TextBox EmailAddressTextBox;
@@ -67,7 +67,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(ConfigurationForm));
-            this.JalnoTroUrlLabel = new System.Windows.Forms.Label();
+            this.EmailAddressLabel = new System.Windows.Forms.Label();
             this.CancelButton = new System.Windows.Forms.Button();
             this.SaveButton = new System.Windows.Forms.Button();
             this.EmailAddressTextBox = new System.Windows.Forms.TextBox();
@@ -118,10 +118,10 @@ namespace JalnoTro.PrintDriver.GUI.UI
             this.groupBox2.SuspendLayout();
             this.SuspendLayout();
             // 
-            // JalnoTroUrlLabel
+            // EmailAddressLabel
             // 
-            resources.ApplyResources(this.JalnoTroUrlLabel, "JalnoTroUrlLabel");
-            this.JalnoTroUrlLabel.Name = "JalnoTroUrlLabel";
+            resources.ApplyResources(this.EmailAddressLabel, "EmailAddressLabel");
+            this.EmailAddressLabel.Name = "EmailAddressLabel";
             // 
             // CancelButton
             // 
@@ -203,7 +203,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             // BasicJalnoTroConfigurationGroupBox
             // 
             this.BasicJalnoTroConfigurationGroupBox.Controls.Add(this.EmailAddressErrorIcon);
-            this.BasicJalnoTroConfigurationGroupBox.Controls.Add(this.JalnoTroUrlLabel);
+            this.BasicJalnoTroConfigurationGroupBox.Controls.Add(this.EmailAddressLabel);
             this.BasicJalnoTroConfigurationGroupBox.Controls.Add(this.EmailAddressTextBox);
             resources.ApplyResources(this.BasicJalnoTroConfigurationGroupBox,
                 "BasicJalnoTroConfigurationGroupBox");
