@@ -165,7 +165,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
         #region Event handlers
 
-        private void Package_LoadFromJalnoTroStatusUpdate(JalnoTro.PrintDriver.GUI.Model.LoadFromJalnoTroStatusUpdateType type, params object[] args)
+        private void Package_LoadFromJalnoTroStatusUpdate(LoadFromJalnoTroStatusUpdateType type, params object[] args)
         {
             // Status updates arrive from the loading thread; the handler runs itself again on the
             // form's thread before touching controls.
