@@ -130,7 +130,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
 
         protected override void Dispose(bool disposing)
         {
-            if ((!disposing ? false : this.components != null))
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }
