@@ -102,8 +102,7 @@ namespace JalnoTro.PrintDriver.GUI.UI
             var items = new List<object>();
             for (int i = 0; i < Document.SignatoryCount; i++)
             {
-                var item = new { Value = $"Signatory {i+1}" };
-                items.Add(item);
+                items.Add(new { Value = $"Signatory {i+1}" });
             }
 
             // Both members name the anonymous type's Value property, so renaming it breaks the
