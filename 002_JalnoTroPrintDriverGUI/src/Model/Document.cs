@@ -42,9 +42,9 @@ namespace JalnoTro.PrintDriver.GUI.Model
         /// AddFile runs on a thread-pool thread, so AddFileUpdate events are raised on that thread.
         /// EndAddFile rethrows any exception thrown by AddFile.
         /// </summary>
-        public IAsyncResult BeginAddFile(string file, AsyncCallback callback, object @object)
+        public IAsyncResult BeginAddFile(string file, AsyncCallback callback, object state)
         {
-            return AddFileDelegate.BeginInvoke(file, callback, @object);
+            return AddFileDelegate.BeginInvoke(file, callback, state);
         }
 
         public void EndAddFile(IAsyncResult result)
@@ -89,10 +89,10 @@ namespace JalnoTro.PrintDriver.GUI.Model
                                 doc.Rendering.DotsPerInch = 72;
 
 
-                                using (var resizedImageStream = new MemoryStream())
+                                using (var imageStream = new MemoryStream())
                                 {
-                                    doc.Rendering.Save("page.png", resizedImageStream);
-                                    page.Image = System.Drawing.Image.FromStream(resizedImageStream);
+                                    doc.Rendering.Save("page.png", imageStream);
+                                    page.Image = System.Drawing.Image.FromStream(imageStream);
                                 }
 
                                 // Page numbers are 1-based and contiguous. The number is taken
@@ -300,22 +300,22 @@ namespace JalnoTro.PrintDriver.GUI.Model
             if (undrlayTemplate)
             {
                 int prePageCount = PdfDoc.PageCount;
-                using (var tempDoc = new WebSupergoo.ABCpdf9.Doc())
+                using (var templateDoc = new WebSupergoo.ABCpdf9.Doc())
                 {
                     template.PDFStream.Position = 0;
-                    tempDoc.Read(template.PDFStream);
+                    templateDoc.Read(template.PDFStream);
                     template.PDFStream.Position = 0;
 
                     if (Properties.Settings.Default.PreservePdfs)
                     {
-                        PdfDoc.Append(tempDoc);
+                        PdfDoc.Append(templateDoc);
                     }
                     else
                     {
-                        for (int pageIndex = 1; pageIndex <= tempDoc.PageCount; pageIndex++)
+                        for (int pageIndex = 1; pageIndex <= templateDoc.PageCount; pageIndex++)
                         {
                             PdfDoc.Page = PdfDoc.AddPage();
-                            PdfDoc.AddImageDoc(tempDoc, pageIndex);
+                            PdfDoc.AddImageDoc(templateDoc, pageIndex);
                         }
                     }
                 }
@@ -353,10 +353,10 @@ namespace JalnoTro.PrintDriver.GUI.Model
                          PdfDoc.Rect.String = PdfDoc.CropBox.String;
                          PdfDoc.Rendering.DotsPerInch = 72;
 
-                         using (var resizedImageStream = new MemoryStream())
+                         using (var imageStream = new MemoryStream())
                          {
-                             PdfDoc.Rendering.Save("page.png", resizedImageStream);
-                             page.Image = Image.FromStream(resizedImageStream);
+                             PdfDoc.Rendering.Save("page.png", imageStream);
+                             page.Image = Image.FromStream(imageStream);
                          }
                      }
                 }
@@ -486,10 +486,10 @@ namespace JalnoTro.PrintDriver.GUI.Model
         {
             // A local copy keeps a handler that unsubscribes between the check and the call from
             // causing a null call.
-            PropertyChangedEventHandler tempPropertyChanged = PropertyChanged;
-            if (tempPropertyChanged != null)
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
             {
-                tempPropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+                handler(this, new PropertyChangedEventArgs(propertyName));
             }
         }
 
