@@ -83,11 +83,11 @@ namespace JalnoTro.PrintDriver.GUI.Model {
 		}
 		#region LoadFromJalnoTro
 		Action LoadFromJalnoTroDelegate;
-		public IAsyncResult BeginLoadFromJalnoTro(AsyncCallback callback, object @object) {
+		public IAsyncResult BeginLoadFromJalnoTro(AsyncCallback callback, object state) {
 			if (LoadFromJalnoTroDelegate == null) {
 				LoadFromJalnoTroDelegate = new Action(LoadFromJalnoTro);
 			}
-			return LoadFromJalnoTroDelegate.BeginInvoke(callback, @object);
+			return LoadFromJalnoTroDelegate.BeginInvoke(callback, state);
 		}
 		public void EndLoadFromJalnoTro(IAsyncResult result) {
 			LoadFromJalnoTroDelegate.EndInvoke(result);
@@ -181,11 +181,11 @@ namespace JalnoTro.PrintDriver.GUI.Model {
 						if (serverTemplate.JotBlocks != null) {
 							var jotBlocks = serverTemplate.JotBlocks.Select(jb => JotBlock.FromRetrieveJotBlock(jb, serverTemplate.Metadata.Id)).ToList();
 							// remove anything of fieldtype text and input type fixed or parameter
-							var originalCount = jotBlocks.RemoveAll(jb => jb.FieldType == FieldType.Typed && (jb.InputType == FieldInputType.Fixed ||
+							var removedCount = jotBlocks.RemoveAll(jb => jb.FieldType == FieldType.Typed && (jb.InputType == FieldInputType.Fixed ||
 								jb.InputType == FieldInputType.Parameter));
 							template.JotBlocks = jotBlocks;
-							if (originalCount > 0) {
-								OnLoadFromJalnoTroStatusUpdate(LoadFromJalnoTroStatusUpdateType.JotBlocksRemoved, template.Name, originalCount);
+							if (removedCount > 0) {
+								OnLoadFromJalnoTroStatusUpdate(LoadFromJalnoTroStatusUpdateType.JotBlocksRemoved, template.Name, removedCount);
 							}
 						} else {
 							template.JotBlocks = new List<JotBlock>();
