@@ -1,5 +1,5 @@
 using System;
-using DocumentSignatory = JalnoTro.PrintDriver.GUI.MeltaVo.SignerAttachment;
+using SubmitSignerAttachment = JalnoTro.PrintDriver.GUI.MeltaVo.SignerAttachment;
 
 namespace JalnoTro.PrintDriver.GUI.Model {
 	[Serializable]
@@ -13,15 +13,14 @@ namespace JalnoTro.PrintDriver.GUI.Model {
 		public object Clone() {
 			return MemberwiseClone();
 		}
-		public static DocumentSignatory ToSubmitSignerAttachment(SignerAttachment signerAttachment) {
-			var submitSigner = new DocumentSignatory {
+		public static SubmitSignerAttachment ToSubmitSignerAttachment(SignerAttachment signerAttachment) {
+			return new SubmitSignerAttachment {
 				Label = signerAttachment.Label,
 				Instructions = signerAttachment.Instructions,
 				Required = signerAttachment.Required,
 				AllowMultiple = signerAttachment.AllowMultiple,
 				SignatoryEmailParameterName = signerAttachment.Signatory + " Email Address"
 			};
-			return submitSigner;
 		}
 	}
 }
